@@ -1,0 +1,49 @@
+using System;
+
+namespace ErpEntityLibrary
+{
+    public class Efaturalar
+    {
+        public int Id { get; set; }
+        public string ProfileID { get; set; }
+        public string UUID { get; set; }
+        public DateTime? TarihSaat { get; set; }
+        public DateTime? IssueDate { get; set; }
+        public string InvoiceTypeCode { get; set; }
+        public string AliciVkno { get; set; }
+        public decimal? TaxInclusiveAmount { get; set; }
+        public decimal? PayableAmount { get; set; }
+        public decimal? TaxExclusiveAmount { get; set; }
+        public string destinationUrn { get; set; }
+        public bool? Earsiv { get; set; }
+        public string FaturaNo { get; set; }
+        public string AliciUnvani { get; set; }
+        public string EnvelopeUUID { get; set; }
+        public bool? HataAldi { get; set; }
+        public string DurumKodu { get; set; }
+        public string DurumYazi { get; set; }
+        public bool? Yazdirildi { get; set; }
+        public bool? DosylarVar { get; set; }
+        public byte[] XmlUbl { get; set; }
+        public byte[] Html { get; set; }
+        public byte[] Pdf { get; set; }
+        public bool? Iptal { get; set; }
+        public string EmailAdresi { get; set; }
+        public bool? YenidenMailGonderildi { get; set; }
+        public bool? GibeGonderildi { get; set; }
+        public string SirketKodu { get; set; }
+        public string HataDetay { get; set; }
+        public bool? Arsivlendi { get; set; }
+        public DateTime? ArsivZamani { get; set; }
+        public string ArsivleyenKullanici { get; set; }
+        public decimal? NetTutarYerel { get; set; }
+        public decimal? KdvTutarYerel { get; set; }
+        public decimal? GenlTutarYerel { get; set; }
+        public bool? YanitGeldi { get; set; }
+        public string YanitAciklamasi { get; set; }
+        public byte[] YanitUbl { get; set; }
+        public string YanitUuid { get; set; }
+        public byte[] YanitHtml { get; set; }
+        public int? EntegratorTipi { get; set; }
+    }
+}

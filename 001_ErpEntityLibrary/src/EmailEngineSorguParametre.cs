@@ -1,0 +1,15 @@
+using System;
+
+namespace ErpEntityLibrary
+{
+    public class EmailEngineSorguParametre
+    {
+        public int Id { get; set; }
+        public int? EmailEngineId { get; set; }
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public string Type { get; set; }
+        public string Deger { get; set; }
+        public int? EmailRaporId { get; set; }
+    }
+}

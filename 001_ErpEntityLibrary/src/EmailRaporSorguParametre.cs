@@ -1,0 +1,14 @@
+using System;
+
+namespace ErpEntityLibrary
+{
+    public class EmailRaporSorguParametre
+    {
+        public int Id { get; set; }
+        public int? EmailRaporId { get; set; }
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public string Type { get; set; }
+        public string Deger { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace ErpEntityLibrary
+{
+	public class ExcelReportEngineOzelFonksiyonlar
+	{
+		public int Id { get; set; }
+		public string Adi { get; set; }
+		public string Aciklama { get; set; }
+		public string Sorgu { get; set; }
+		public string Ekleyen { get; set; }
+		public DateTime? EklemeTarihi { get; set; }
+		public string Duzenleyen { get; set; }
+		public DateTime? DuzenlemeTarihi { get; set; }
+		public bool? DataMember { get; set; }
+		public string Sorgu2 { get; set; }
+		public string Sorgu3 { get; set; }
+		public string VeriTipi { get; set; }
+		public string SirketKodu { get; set; }
+		public bool? ListelemeFonksiyonu { get; set; }
+	}
+}

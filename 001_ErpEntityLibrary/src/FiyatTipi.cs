@@ -1,0 +1,11 @@
+namespace ErpEntityLibrary
+{
+	public class FiyatTipi
+	{
+		public int Id { get; set; }
+		public string SirketKodu { get; set; }
+		public string BolumKodu { get; set; }
+		public string Kodu { get; set; }
+		public string Adi { get; set; }
+	}
+}

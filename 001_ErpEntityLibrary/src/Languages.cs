@@ -1,0 +1,14 @@
+namespace ErpEntityLibrary
+{
+    public partial class Languages
+    {
+        public int Id { get; set; }
+        public int? Module { get; set; }
+        public int? Turu { get; set; }
+        public int? SourceId { get; set; }
+        public string UlkeKodu { get; set; }
+        public string Ceviri { get; set; }
+        public string SirketKodu { get; set; }
+        public byte[] CevirTxtDat { get; set; }
+    }
+}

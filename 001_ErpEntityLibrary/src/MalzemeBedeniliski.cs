@@ -1,0 +1,20 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace ErpEntityLibrary
+{
+    public class MalzemeBedeniliski
+    {
+
+        public int Id { get; set; }
+
+
+        public Nullable<int> MalzemeId { get; set; }
+
+
+        public Nullable<int> BedenId { get; set; }
+    }
+
+}

@@ -1,0 +1,12 @@
+namespace ErpEntityLibrary
+{
+    public class MalzemeResimleriGaleri
+    {
+        public int ID { get; set; }
+        public int MalzemeId { get; set; }
+        public string SirketKodu { get; set; }
+        public byte[] img1 { get; set; }
+        public bool? AnaResim { get; set; }
+        public string GrupAdi { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+
+
+
+
+
+namespace ErpEntityLibrary
+{
+    public class TeknikServisFisDetaylari
+    {
+		public int Id {  get;  set;}
+		public int? FisId {  get;  set;}
+		public int? Tur {  get;  set;}
+		public int? MalzemeId {  get;  set;}
+		public decimal? Miktar {  get;  set;}
+		public decimal? Tutar {  get;  set;}
+		public string Aciklama {  get;  set;}
+		public bool? Faturalandi {  get;  set;}
+		public decimal? BirimFiyat {  get;  set;}
+		public int? SektorKodu  {  get;  set;}
+		
+	}
+}
