@@ -17,7 +17,8 @@ trap '001_ErpEntityLibrary/db/db.sh stop' EXIT
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export LANG=tr_TR.UTF-8 MONO_IOMAP=all
 set +e
-xvfb-run -a mono "$runner" tests/ObdaRia.Tests/bin/Debug/net48/ObdaRia.Tests.dll -noshadow -parallel none | tee /tmp/obdaria-tests.log
+log=$(mktemp)
+xvfb-run -a mono "$runner" tests/ObdaRia.Tests/bin/Debug/net48/ObdaRia.Tests.dll -noshadow -parallel none | tee "$log"
 rc=${PIPESTATUS[0]}
-grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/obdaria-tests.log | tail -1 | awk -F'[:,] *' '{print "tests: " $2-$6 " passed, " $4+$6 " failed"}'
+grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' "$log" | tail -1 | awk -F'[:,] *' '{print "tests: " $2-$6 " passed, " $4+$6 " failed"}'
 exit $rc

@@ -56,7 +56,7 @@ namespace ObdaRia
                 // Counts only cheques given by this account with Tur 1 and a status among these
                 // six codes.
                 int[] durumkodlari = new int[6] { 0, 1, 2, 3, 4, 5 };
-                var ceksorgula = _db.Cekler.Where(cekim => cekim.VerenCariId == gelenid && cekim.Tur == 1 && durumkodlari.Contains(cekim.Durumu)).GroupBy(cek => new { cek.VerenCariId }).Select(g => new
+                var ceksorgula = _db.Cekler.Where(cekim => cekim.VerenCariId == gelenid && cekim.Tur == 1 && durumkodlari.Contains((int)cekim.Durumu)).GroupBy(cek => new { cek.VerenCariId }).Select(g => new
                 {
                     Toplam = g.Sum(i => i.Tutar)
                 });
@@ -71,7 +71,7 @@ namespace ObdaRia
                 // Promissory notes use the same filter as cheques but allow status codes 0 through
                 // 7.
                 int[] durumkodlarisenet = new int[8] { 0, 1, 2, 3, 4, 5, 6, 7 };
-                var senetsorgula = _db.Senetler.Where(sen => sen.VerenCariId == gelenid && sen.Tur == 1 && durumkodlarisenet.Contains(sen.Durumu)).GroupBy(senet => new { senet.VerenCariId }).Select(g => new
+                var senetsorgula = _db.Senetler.Where(sen => sen.VerenCariId == gelenid && sen.Tur == 1 && durumkodlarisenet.Contains((int)sen.Durumu)).GroupBy(senet => new { senet.VerenCariId }).Select(g => new
                 {
                     Toplam = g.Sum(i => i.Tutar)
                 });

@@ -380,6 +380,14 @@ namespace ObdaRia
             // The branch list is refilled only on demand through this button.
             SubeListele();
         }
+
+        private void SubeListele()
+        {
+            using (Erp_EntitiyEntities k = new Erp_EntitiyEntities())
+            {
+                gridControlSubeListe.DataSource = k.CariSube.Where(s => s.CariId == gelenid).ToList();
+            }
+        }
         // --*< Resim
 
 

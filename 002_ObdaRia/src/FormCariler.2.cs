@@ -565,7 +565,7 @@ namespace ObdaRia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariId").ToString());
-                    FormHizliSatisBarkod yeni = new FormHizliSatisBarkod();
+                    FormHizliSatisBarkodv3 yeni = new FormHizliSatisBarkodv3();
                     yeni.gelencariid = id;
                     yeni.gelenfisid = 0;
                     yeni.Show();

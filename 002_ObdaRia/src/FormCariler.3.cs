@@ -348,6 +348,50 @@ namespace ObdaRia
             thr.Start();
         }
 
+        private delegate void EmptyDelegate();
+
+        // Şirketin carileri; bakiyeler CariHareketleri'nden (Borc - Alacak), döviz bakiyeleri DovizTutar'dan
+        private void anw()
+        {
+            ilkzaman = DateTime.Now;
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                var cariler = db.Cariler.Where(c => c.SirketKodu == FormMenu.SirketNo);
+                if (comboBoxEditOzelRehber.SelectedIndex <= 1)
+                {
+                    if (comboBoxEditDurumu.SelectedIndex == 1)
+                        cariler = cariler.Where(c => c.Aktif == true);
+                    else if (comboBoxEditDurumu.SelectedIndex == 2)
+                        cariler = cariler.Where(c => c.Aktif != true);
+                    short turu = (short)(comboBoxEditCariTuru.SelectedIndex - 1);
+                    if (turu >= 0)
+                        cariler = cariler.Where(c => c.Turu == turu);
+                }
+                var hareketler = (from h in db.CariHareketleri
+                                  join c in cariler on h.CariId equals c.CariId
+                                  select new { h.CariId, h.Borc, h.Alacak, h.DovizTuru, h.DovizTutar }).ToList()
+                                  .ToLookup(h => h.CariId ?? 0);
+                Func<int, short, decimal> dovizBakiye = (id, doviz) => hareketler[id].Where(h => (h.DovizTuru ?? 1) == doviz)
+                    .Sum(h => doviz == 1 ? (h.Borc ?? 0) - (h.Alacak ?? 0) : ((h.Borc ?? 0) > 0 ? 1 : -1) * (h.DovizTutar ?? 0));
+                var liste = cariler.OrderBy(c => c.Kodu).ToList().Select(c => new
+                {
+                    c.CariId, c.Kodu, c.Adi, Aktif = c.Aktif == true, c.Turu, c.Il, c.Ilce, c.Tel1, c.CepTel, c.Email, c.VergiNo, c.TckNo, c.GrupKodu,
+                    ToplamBorc = hareketler[c.CariId].Sum(h => h.Borc ?? 0),
+                    ToplamAlacak = hareketler[c.CariId].Sum(h => h.Alacak ?? 0),
+                    Bakiye = hareketler[c.CariId].Sum(h => (h.Borc ?? 0) - (h.Alacak ?? 0)),
+                    BakiyeTry = dovizBakiye(c.CariId, 1),
+                    BakiyeUsd = dovizBakiye(c.CariId, 2),
+                    BakiyeEur = dovizBakiye(c.CariId, 3),
+                    BakiyeGbp = dovizBakiye(c.CariId, 5)
+                });
+                gridControlListe.DataSource = liste.LINQToDataTable();
+            }
+            if (BakiyeGosterilmesin)
+                foreach (GridColumn kolon in new[] { gridColumnToplamBorc, gridColumnToplamAlacak, gridColumn5, gridColumnBakiyeTry, gridColumnBakiyeUsd, gridColumnBakiyeEur, gridColumnBakiyeGbp })
+                    kolon.Visible = false;
+            labelControlZamanKontrol.Text = (DateTime.Now - ilkzaman).TotalSeconds.ToString("N2") + " sn";
+        }
+
         private void backgroundWorkerYenile_DoWork(object sender, DoWorkEventArgs e)
         {
 

@@ -11,8 +11,6 @@ namespace ObdaRia
 
     {
         
-        ErpEntityLibrary.Cari aktifcari = new ErpEntityLibrary.Cari();//cari bilgileri
-        public int Sira;
 
         private void simpleButtonYazdir_Click(object sender, EventArgs e)
         {

@@ -16,7 +16,7 @@ namespace ObdaRia
         private void simpleButtonNakit_Click(object sender, EventArgs e)
         {
             int AUD = 1;
-            decimal paraustu = (decimal)(Kutuphanem.Datatable_islem.datatable_sutun_alttopla(TabloSiparis, 3));
+            decimal paraustu = (decimal)(Kutuphanem.Datatable_islem.datatable_sutun_alttopla(TabloSiparis, 3)) - indirim;
 
             if (Kaydet(false))
             {
@@ -173,7 +173,7 @@ namespace ObdaRia
         {
             int AUD = 1;
             int BuAyBOrani = 100;
-            decimal paraustu = (decimal)(Kutuphanem.Datatable_islem.datatable_sutun_alttopla(TabloSiparis, 3));
+            decimal paraustu = (decimal)(Kutuphanem.Datatable_islem.datatable_sutun_alttopla(TabloSiparis, 3)) - indirim;
 
             if (Kaydet(false))
             {

@@ -171,7 +171,7 @@ namespace ObdaRia
 			base.SuspendLayout();
 			this.pictureBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.pictureBox1.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-			this.pictureBox1.Image = Resources.DalriLix_perakende_banner;
+			this.pictureBox1.Image = Properties.Resources.DalriLix_perakende_banner;
 			this.pictureBox1.Location = new System.Drawing.Point(12, 12);
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.Size = new System.Drawing.Size(595, 352);

@@ -186,7 +186,7 @@ namespace ObdaRia
         }
         private void yeniToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormHizliSatisBarkod frm = new FormHizliSatisBarkod();
+            FormHizliSatisBarkodv3 frm = new FormHizliSatisBarkodv3();
             frm.MdiParent = frmana;
             frm.Show();
 

@@ -1,0 +1,6 @@
+namespace Kutuphanem
+{
+    public static class Dil
+    {
+    }
+}
