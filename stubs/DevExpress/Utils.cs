@@ -73,8 +73,16 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
+	// Read from .resx as a byte array (application/x-microsoft.net.object.bytearray.base64); the image is not drawn.
+	[System.ComponentModel.TypeConverter(typeof(SvgImageConverter))]
 	public class SvgImage
 	{
+	}
+
+	public class SvgImageConverter : System.ComponentModel.TypeConverter
+	{
+		public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+		public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value) => value is byte[] ? new SvgImage() : base.ConvertFrom(context, culture, value);
 	}
 }
 

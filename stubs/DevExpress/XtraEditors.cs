@@ -75,9 +75,25 @@ namespace DevExpress.XtraEditors
 
 	public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
+	public class SplitGroupPanel : Panel, ISupportInitialize
+	{
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
+	}
+
 	public class SplitContainerControl : SplitContainer, ISupportInitialize
 	{
 		int konum = -1;
+
+		public SplitContainerControl()
+		{
+			base.Panel1.Controls.Add(Panel1);
+			base.Panel2.Controls.Add(Panel2);
+		}
+
+		public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+		public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { KonumUygula(); }
 

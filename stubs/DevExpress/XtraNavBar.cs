@@ -66,10 +66,16 @@ namespace DevExpress.XtraNavBar
 		public object LargeImages { get; set; }
 		public object SmallImages { get; set; }
 		public OptionsNavPane OptionsNavPane { get; } = new OptionsNavPane();
-		public string StoreDefaultPaintStyleName { get; set; }
+		public bool StoreDefaultPaintStyleName { get; set; }
 
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() => Olustur();
+
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			if (Controls.Count == 0) Olustur();
+		}
 
 		void Olustur()
 		{

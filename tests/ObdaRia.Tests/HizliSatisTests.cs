@@ -133,8 +133,9 @@ namespace ObdaRia.Tests
 
         static string[] Yazdirilanlar()
         {
-            string klasor = ConfigurationManager.AppSettings["YazdirmaKlasoru"] ?? "Yazdirilanlar";
-            return Directory.Exists(klasor) ? Directory.GetFiles(klasor) : new string[0];
+            string klasor = ConfigurationManager.AppSettings["YazdirmaKlasoru"];
+            klasor = string.IsNullOrEmpty(klasor) ? Path.GetTempPath() : klasor;
+            return Directory.Exists(klasor) ? Directory.GetFiles(klasor, "Rapor_3_1_*") : new string[0];
         }
 
         [Fact]
@@ -150,7 +151,7 @@ namespace ObdaRia.Tests
             Assert.Equal(new[] { "YOK", "PEŞİN", "30 GÜN" }, Alan<ComboBoxEdit>(f, "comboBoxEditOdemekodu").Properties.Items.Cast<object>().Select(o => o.ToString()));
             Assert.Equal("PER", Alan<Cari>(f, "aktifcari").Kodu);
             Assert.Equal("PS000001", Alan<TextBox>(f, "textBoxSiparisNo").Text);
-            Assert.Equal(new[] { "Tümü", "MEYVE" }, Alan<TileNavPane>(f, "tileNavPane1").Buttons.Cast<NavButton>().Select(b => b.Caption));
+            Assert.Equal(new[] { "Tümü", "MEYVE" }, Alan<TileNavPane>(f, "tileNavPane1").Controls.OfType<Button>().Select(b => b.Text));
             Assert.Equal(elma, Alan<WinExplorerView>(f, "winExplorerView1").GetRowCellValue(0, "MalzemeId"));
         }
 
@@ -253,9 +254,8 @@ namespace ObdaRia.Tests
         public void KutuyaDokunma_UrunEklenir()
         {
             FormHizliSatisBarkodv3 f = Ac();
-            Cagir(f, "tileNavPane1_ElementClick", new NavElementEventArgs(new NavButton { Caption = "MEYVE" }));
-            WinExplorerView gorunum = Alan<WinExplorerView>(f, "winExplorerView1");
-            Cagir(f, "winExplorerView1_ItemClick", new WinExplorerViewItemClickEventArgs(gorunum, 0));
+            Alan<TileNavPane>(f, "tileNavPane1").Controls.OfType<Button>().Single(b => b.Text == "MEYVE").PerformClick();
+            Alan<DevExpress.XtraGrid.GridControl>(f, "gridControlMenuler").Controls[0].Controls.OfType<Button>().Single().PerformClick();
             Assert.Equal(elma, Satirlar(f).Rows[0]["MalzemeId"]);
         }
 

@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -187,6 +189,33 @@ namespace ObdaRia.Tests
                 Surucu.Sur(() => Surucu.Cagir(form, yontem));
                 Assert.Contains("PS100", File.ReadAllText(Surucu.Dosya));
                 File.Delete(Surucu.Dosya);
+            }
+        }
+
+        [Fact]
+        public void BaskiOnizlemeAcar()
+        {
+            Surucu.Belge(100);
+            Ac();
+            Surucu.Cagir(form, "listeyiYazdırToolStripMenuItem_Click");
+            Form onizleme = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Baskı Önizleme");
+            Assert.Contains("PS100", onizleme.Controls[0].Text);
+            onizleme.Dispose();
+        }
+
+        [Fact]
+        public void IptalEdilmisSatirRenklenir()
+        {
+            int iptal = Surucu.Belge(100, durumu: 1);
+            Surucu.Belge(50);
+            Ac();
+            GridView gorunum = Surucu.Alan<GridView>(form, "gridViewliste");
+            DataTable liste = Liste();
+            foreach (DataRow satir in liste.Rows)
+            {
+                RowStyleEventArgs e = new RowStyleEventArgs(liste.Rows.IndexOf(satir), new DevExpress.Utils.AppearanceObject());
+                form.GetType().GetMethod("gridViewliste_RowStyle", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { gorunum, e });
+                Assert.Equal((int)satir["BelgeId"] == iptal ? Color.IndianRed : Color.Empty, e.Appearance.BackColor);
             }
         }
 
