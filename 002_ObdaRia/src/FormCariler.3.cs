@@ -384,11 +384,11 @@ namespace ObdaRia
                     BakiyeEur = dovizBakiye(c.CariId, 3),
                     BakiyeGbp = dovizBakiye(c.CariId, 5)
                 });
+                if (BakiyeGosterilmesin)
+                    foreach (GridColumn kolon in new[] { gridColumnToplamBorc, gridColumnToplamAlacak, gridColumn5, gridColumnBakiyeTry, gridColumnBakiyeUsd, gridColumnBakiyeEur, gridColumnBakiyeGbp })
+                        kolon.Visible = false;
                 gridControlListe.DataSource = liste.LINQToDataTable();
             }
-            if (BakiyeGosterilmesin)
-                foreach (GridColumn kolon in new[] { gridColumnToplamBorc, gridColumnToplamAlacak, gridColumn5, gridColumnBakiyeTry, gridColumnBakiyeUsd, gridColumnBakiyeEur, gridColumnBakiyeGbp })
-                    kolon.Visible = false;
             labelControlZamanKontrol.Text = (DateTime.Now - ilkzaman).TotalSeconds.ToString("N2") + " sn";
         }
 

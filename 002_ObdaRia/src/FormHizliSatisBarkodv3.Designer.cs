@@ -86,8 +86,9 @@ namespace ObdaRia
             // splitContainer1: solda satış, sağda kısayollar ve tuşlar
             // 
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.Size = new System.Drawing.Size(1270, 740);
-            this.splitContainer1.SplitterDistance = 700;
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
+            this.splitContainer1.Size = new System.Drawing.Size(1000, 650);
+            this.splitContainer1.SplitterDistance = 560;
             this.splitContainer1.Panel1.Controls.Add(this.splitContainer3);
             this.splitContainer1.Panel2.Controls.Add(this.splitContainer2);
             // 
@@ -95,8 +96,9 @@ namespace ObdaRia
             // 
             this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer3.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.splitContainer3.Size = new System.Drawing.Size(700, 740);
-            this.splitContainer3.SplitterDistance = 560;
+            this.splitContainer3.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
+            this.splitContainer3.Size = new System.Drawing.Size(560, 650);
+            this.splitContainer3.SplitterDistance = 480;
             this.splitContainer3.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.label1, this.textEditBarkod, this.label5, this.textBoxMiktar, this.labelbirim, this.label6, this.textBoxSiparisNo,
             this.label7, this.dateTimePickerTarih, this.label9, this.comboBoxEditOdemekodu, this.gridControlListe});
@@ -108,8 +110,9 @@ namespace ObdaRia
             // 
             this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.splitContainer2.Size = new System.Drawing.Size(566, 740);
-            this.splitContainer2.SplitterDistance = 300;
+            this.splitContainer2.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
+            this.splitContainer2.Size = new System.Drawing.Size(436, 650);
+            this.splitContainer2.SplitterDistance = 250;
             this.splitContainer2.Panel1.Controls.Add(this.gridControlMenuler);
             this.splitContainer2.Panel1.Controls.Add(this.tileNavPane1);
             this.splitContainer2.Panel2.Controls.Add(this.splitContainer4);
@@ -118,8 +121,9 @@ namespace ObdaRia
             // splitContainer4: solda rakamlar, sağda işlem tuşları
             // 
             this.splitContainer4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer4.Size = new System.Drawing.Size(566, 436);
-            this.splitContainer4.SplitterDistance = 200;
+            this.splitContainer4.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.splitContainer4.Size = new System.Drawing.Size(436, 396);
+            this.splitContainer4.SplitterDistance = 192;
             this.splitContainer4.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.simpleButtonNum7, this.simpleButtonNum8, this.simpleButtonNum9, this.simpleButtonNum4, this.simpleButtonNum5,
             this.simpleButtonNum6, this.simpleButtonNum1, this.simpleButtonNum2, this.simpleButtonNum3, this.simpleButtonNum0,
@@ -138,40 +142,40 @@ namespace ObdaRia
             this.label1.Text = "Barkod";
             this.textEditBarkod.Font = new System.Drawing.Font("Tahoma", 14F);
             this.textEditBarkod.Location = new System.Drawing.Point(70, 5);
-            this.textEditBarkod.Size = new System.Drawing.Size(300, 30);
+            this.textEditBarkod.Size = new System.Drawing.Size(230, 30);
             this.textEditBarkod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textEditBarkod_KeyDown_1);
             this.textEditBarkod.KeyUp += new System.Windows.Forms.KeyEventHandler(this.textEditBarkod_KeyUp);
             this.textEditBarkod.Enter += new System.EventHandler(this.textEditBarkod_Enter);
             this.textEditBarkod.Leave += new System.EventHandler(this.textEditBarkod_Leave);
             this.textEditBarkod.EditValueChanged += new System.EventHandler(this.textEditBarkod_EditValueChanged);
-            this.label5.Location = new System.Drawing.Point(380, 10);
+            this.label5.Location = new System.Drawing.Point(310, 10);
             this.label5.Size = new System.Drawing.Size(55, 20);
             this.label5.Text = "Miktar";
             this.textBoxMiktar.Font = new System.Drawing.Font("Tahoma", 14F);
-            this.textBoxMiktar.Location = new System.Drawing.Point(440, 5);
-            this.textBoxMiktar.Size = new System.Drawing.Size(90, 30);
+            this.textBoxMiktar.Location = new System.Drawing.Point(365, 5);
+            this.textBoxMiktar.Size = new System.Drawing.Size(80, 30);
             this.textBoxMiktar.Text = "1";
             this.textBoxMiktar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxMiktar_KeyDown);
             this.textBoxMiktar.TextChanged += new System.EventHandler(this.textBoxMiktar_TextChanged);
             this.textBoxMiktar.Enter += new System.EventHandler(this.textBoxMiktar_Enter);
             this.textBoxMiktar.Leave += new System.EventHandler(this.textBoxMiktar_Leave);
-            this.labelbirim.Location = new System.Drawing.Point(535, 10);
-            this.labelbirim.Size = new System.Drawing.Size(150, 20);
+            this.labelbirim.Location = new System.Drawing.Point(450, 10);
+            this.labelbirim.Size = new System.Drawing.Size(100, 20);
             this.label6.Location = new System.Drawing.Point(5, 50);
             this.label6.Size = new System.Drawing.Size(60, 20);
             this.label6.Text = "Fiş No";
             this.textBoxSiparisNo.Location = new System.Drawing.Point(70, 47);
-            this.textBoxSiparisNo.Size = new System.Drawing.Size(150, 25);
-            this.label7.Location = new System.Drawing.Point(230, 50);
+            this.textBoxSiparisNo.Size = new System.Drawing.Size(110, 25);
+            this.label7.Location = new System.Drawing.Point(185, 50);
             this.label7.Size = new System.Drawing.Size(45, 20);
             this.label7.Text = "Tarih";
-            this.dateTimePickerTarih.Location = new System.Drawing.Point(280, 47);
-            this.dateTimePickerTarih.Size = new System.Drawing.Size(200, 25);
-            this.label9.Location = new System.Drawing.Point(490, 50);
+            this.dateTimePickerTarih.Location = new System.Drawing.Point(230, 47);
+            this.dateTimePickerTarih.Size = new System.Drawing.Size(170, 25);
+            this.label9.Location = new System.Drawing.Point(405, 50);
             this.label9.Size = new System.Drawing.Size(55, 20);
             this.label9.Text = "Ödeme";
-            this.comboBoxEditOdemekodu.Location = new System.Drawing.Point(550, 47);
-            this.comboBoxEditOdemekodu.Size = new System.Drawing.Size(140, 25);
+            this.comboBoxEditOdemekodu.Location = new System.Drawing.Point(460, 47);
+            this.comboBoxEditOdemekodu.Size = new System.Drawing.Size(95, 25);
             this.comboBoxEditOdemekodu.SelectedIndexChanged += new System.EventHandler(this.comboBoxEditOdemekodu_SelectedIndexChanged);
             // 
             // gridControlListe: satırlar
@@ -179,7 +183,7 @@ namespace ObdaRia
             this.gridControlListe.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.gridControlListe.Location = new System.Drawing.Point(5, 85);
-            this.gridControlListe.Size = new System.Drawing.Size(690, 470);
+            this.gridControlListe.Size = new System.Drawing.Size(550, 390);
             this.gridControlListe.MainView = this.gridViewliste;
             this.gridControlListe.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemCheckEdit1, this.repositoryItemCheckEdit2, this.repositoryItemComboBox1});
@@ -226,15 +230,15 @@ namespace ObdaRia
             // 
             // toplam, açıklama, cari, kapat
             // 
-            this.label11.Location = new System.Drawing.Point(380, 10);
+            this.label11.Location = new System.Drawing.Point(330, 10);
             this.label11.Size = new System.Drawing.Size(80, 25);
             this.label11.Text = "TOPLAM";
-            this.labelTotalTl.Font = new System.Drawing.Font("Tahoma", 28F, System.Drawing.FontStyle.Bold);
-            this.labelTotalTl.Location = new System.Drawing.Point(380, 35);
-            this.labelTotalTl.Size = new System.Drawing.Size(310, 55);
+            this.labelTotalTl.Font = new System.Drawing.Font("Tahoma", 22F, System.Drawing.FontStyle.Bold);
+            this.labelTotalTl.Location = new System.Drawing.Point(330, 35);
+            this.labelTotalTl.Size = new System.Drawing.Size(225, 55);
             this.labelTotalTl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.memoEditAciklama.Location = new System.Drawing.Point(5, 5);
-            this.memoEditAciklama.Size = new System.Drawing.Size(360, 60);
+            this.memoEditAciklama.Size = new System.Drawing.Size(320, 60);
             this.memoEditAciklama.Enter += new System.EventHandler(this.memoEditAciklama_Enter);
             this.memoEditAciklama.Leave += new System.EventHandler(this.memoEditAciklama_Leave);
             this.checkEditOtoFisYaz.Location = new System.Drawing.Point(5, 70);
@@ -242,22 +246,22 @@ namespace ObdaRia
             this.checkEditOtoFisYaz.Text = "Otomatik Fiş Yazdır";
             this.checkEditOtoFisYaz.CheckedChanged += new System.EventHandler(this.checkEditOtoFisYaz_CheckedChanged_1);
             this.simpleButtonCari.Location = new System.Drawing.Point(5, 100);
-            this.simpleButtonCari.Size = new System.Drawing.Size(115, 55);
+            this.simpleButtonCari.Size = new System.Drawing.Size(105, 55);
             this.simpleButtonCari.Text = "Cari Seç";
             this.simpleButtonCari.Click += new System.EventHandler(this.simpleButtonCari_Click);
-            this.simpleButtonsimgedurumunaindir.Location = new System.Drawing.Point(125, 100);
-            this.simpleButtonsimgedurumunaindir.Size = new System.Drawing.Size(115, 55);
+            this.simpleButtonsimgedurumunaindir.Location = new System.Drawing.Point(115, 100);
+            this.simpleButtonsimgedurumunaindir.Size = new System.Drawing.Size(105, 55);
             this.simpleButtonsimgedurumunaindir.Text = "Simge Durumu";
             this.simpleButtonsimgedurumunaindir.Click += new System.EventHandler(this.simpleButtonsimgedurumunaindir_Click);
-            this.simpleButtonKapat.Location = new System.Drawing.Point(245, 100);
-            this.simpleButtonKapat.Size = new System.Drawing.Size(115, 55);
+            this.simpleButtonKapat.Location = new System.Drawing.Point(225, 100);
+            this.simpleButtonKapat.Size = new System.Drawing.Size(105, 55);
             this.simpleButtonKapat.Text = "Kapat (Esc)";
             this.simpleButtonKapat.Click += new System.EventHandler(this.simpleButtonKapat_Click);
             // 
             // tileNavPane1, gridControlMenuler: kategoriler ve hızlı satış ürünleri
             // 
             this.tileNavPane1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.tileNavPane1.Size = new System.Drawing.Size(566, 40);
+            this.tileNavPane1.Size = new System.Drawing.Size(436, 35);
             this.tileNavPane1.ElementClick += new DevExpress.XtraBars.Navigation.NavElementClickEventHandler(this.tileNavPane1_ElementClick);
             this.gridControlMenuler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlMenuler.MainView = this.winExplorerView1;
@@ -324,21 +328,21 @@ namespace ObdaRia
             // 
             // işlem tuşları
             // 
-            this.simpleButtonMiktarArtir.Location = new System.Drawing.Point(5, 5);
-            this.simpleButtonMiktarAzalt.Location = new System.Drawing.Point(122, 5);
-            this.simpleButtonDuzenle.Location = new System.Drawing.Point(239, 5);
-            this.simpleButtonSilme.Location = new System.Drawing.Point(5, 65);
-            this.simpleButtonBedelsiz.Location = new System.Drawing.Point(122, 65);
-            this.simpleButtonIndirim.Location = new System.Drawing.Point(239, 65);
-            this.simpleButtonTemizle.Location = new System.Drawing.Point(5, 125);
-            this.simpleButtonFiyatGor.Location = new System.Drawing.Point(122, 125);
-            this.simpleButtonUrunArama.Location = new System.Drawing.Point(239, 125);
-            this.simpleButtonNakit.Location = new System.Drawing.Point(5, 185);
-            this.simpleButtonKart.Location = new System.Drawing.Point(122, 185);
-            this.simpleButtonOdemeAl.Location = new System.Drawing.Point(239, 185);
-            this.simpleButtonYazdir.Location = new System.Drawing.Point(5, 245);
-            this.simpleButtonBaskiOnizleme.Location = new System.Drawing.Point(122, 245);
-            this.simpleButtonBekletYeni.Location = new System.Drawing.Point(239, 245);
+            this.simpleButtonMiktarArtir.Location = new System.Drawing.Point(3, 5);
+            this.simpleButtonMiktarAzalt.Location = new System.Drawing.Point(84, 5);
+            this.simpleButtonDuzenle.Location = new System.Drawing.Point(165, 5);
+            this.simpleButtonSilme.Location = new System.Drawing.Point(3, 65);
+            this.simpleButtonBedelsiz.Location = new System.Drawing.Point(84, 65);
+            this.simpleButtonIndirim.Location = new System.Drawing.Point(165, 65);
+            this.simpleButtonTemizle.Location = new System.Drawing.Point(3, 125);
+            this.simpleButtonFiyatGor.Location = new System.Drawing.Point(84, 125);
+            this.simpleButtonUrunArama.Location = new System.Drawing.Point(165, 125);
+            this.simpleButtonNakit.Location = new System.Drawing.Point(3, 185);
+            this.simpleButtonKart.Location = new System.Drawing.Point(84, 185);
+            this.simpleButtonOdemeAl.Location = new System.Drawing.Point(165, 185);
+            this.simpleButtonYazdir.Location = new System.Drawing.Point(3, 245);
+            this.simpleButtonBaskiOnizleme.Location = new System.Drawing.Point(84, 245);
+            this.simpleButtonBekletYeni.Location = new System.Drawing.Point(165, 245);
             this.simpleButtonMiktarArtir.Text = "+1";
             this.simpleButtonMiktarAzalt.Text = "-1";
             this.simpleButtonDuzenle.Text = "Miktar Değiştir";
@@ -376,7 +380,7 @@ namespace ObdaRia
             }
             foreach (System.Windows.Forms.Control tus in this.splitContainer4.Panel2.Controls)
             {
-                tus.Size = new System.Drawing.Size(115, 55);
+                tus.Size = new System.Drawing.Size(78, 55);
             }
             // 
             // timer1: odağı barkoda getirir; timerKapat: satıştan sonra formu kapatır
@@ -389,7 +393,7 @@ namespace ObdaRia
             // 
             // FormHizliSatisBarkodv3
             // 
-            this.ClientSize = new System.Drawing.Size(1270, 740);
+            this.ClientSize = new System.Drawing.Size(1000, 650);
             this.Controls.Add(this.splitContainer1);
             this.KeyPreview = true;
             this.Name = "FormHizliSatisBarkodv3";

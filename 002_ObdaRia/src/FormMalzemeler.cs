@@ -692,6 +692,61 @@ namespace ObdaRia
             }
         }
 
+        /// <summary>
+        /// Şirketin malzemelerini (ids verilirse yalnız onları) durum ve tür süzgeciyle gride yükler.
+        /// </summary>
+        private void listeleIc(int[] ids)
+        {
+            using (Erp_EntitiyEntities ctx = new Erp_EntitiyEntities())
+            {
+                var sorgu = ctx.Malzemeler.Where(m => m.SirketKodu == FormMenu.SirketNo);
+                if (ids != null)
+                {
+                    sorgu = sorgu.Where(m => ids.Contains(m.MalzemeId));
+                }
+                if (gelenrehber == false)
+                {
+                    short digerSinif = (short)(gelenhizmet ? 5 : 6);
+                    sorgu = sorgu.Where(m => m.Turu != digerSinif);
+                }
+                if (comboBoxEditDurumu.SelectedIndex == 1)
+                {
+                    sorgu = sorgu.Where(m => m.Aktif == true);
+                }
+                else if (comboBoxEditDurumu.SelectedIndex == 2)
+                {
+                    sorgu = sorgu.Where(m => m.Aktif == false);
+                }
+
+                var barkodlar = ctx.MalzemeBarkodlari.Where(b => b.SirketKodu == FormMenu.SirketNo && b.Barkod != null && b.Barkod != "").ToList();
+                var bakiyeler = ctx.BelgeDetaylari.Where(d => d.SirketKodu == FormMenu.SirketNo && d.MalzemeId != null)
+                    .GroupBy(d => d.MalzemeId).Select(g => new { g.Key, Bakiye = g.Sum(d => d.AnaMiktari * d.GirisCikisKodu) }).ToList();
+
+                tablo = sorgu.ToList().Select(m =>
+                {
+                    decimal fiyat = Erp.SatisFiyatGetir(m.MalzemeId, DateTime.Now, -1, "", "", "", "", "", "", "", "");
+                    return new
+                    {
+                        m.MalzemeId, m.Kodu, m.Adi, m.Kategorikodu, m.AltKategorikodu, m.GrupKodu, m.Kdv, m.AlisKdv,
+                        m.Brm1, m.Brm2, m.Brm2Carpan, m.Brm3Carpan, m.Aciklama1, m.Aciklama2,
+                        m.Ozelkod1, m.Ozelkod2, m.Ozelkod3, m.Ozelkod4, m.Ozelkod5, m.StokDurmaGunSayisi, m.Aktif, m.Turu,
+                        TurAdi = m.Turu == 5 ? "Malzeme Sınıfı" : m.Turu == 6 ? "Hizmet Sınıfı" : "Malzeme",
+                        Brm1Barkodu = barkodlar.Where(b => b.MalzemeId == m.MalzemeId && b.BirimSira == 1).Select(b => b.Barkod).FirstOrDefault(),
+                        Brm2Barkodu = barkodlar.Where(b => b.MalzemeId == m.MalzemeId && b.BirimSira == 2).Select(b => b.Barkod).FirstOrDefault(),
+                        Bakiye = bakiyeler.Where(b => b.Key == m.MalzemeId).Select(b => b.Bakiye).FirstOrDefault(),
+                        SatisFiyati = fiyat,
+                        KdvliSatisFiyati = fiyat + ((fiyat / 100) * m.Kdv),
+                        m.GtipKodu, m.En, m.Boy, m.Yukseklik, m.OlcuBrm, m.EkVergiKodu, m.EkVergiOrani, m.UretimYeriUlke,
+                        m.EtiketCarpan, m.EtiketBolen, m.Adi2, m.Adi3, m.InsaatBlok, m.InsaatKat, m.InsaatNo, m.UreticiKodu,
+                        m.FiyatS1, m.FiyatS2, m.FiyatS3, m.FiyatA1, m.FiyatA2, m.FiyatA3, m.FiyatM1, m.YetkiKodu, m.Marka,
+                        m.Tipi1, m.Tipi2, m.Tipi3, m.Tipi4, m.Tipi5, m.EkAlan1, m.EkAlan2, m.EkAlan3, m.EkAlan4, m.EkAlan5,
+                    };
+                }).ToList().LINQToDataTable();
+
+                gridControlListe.DataSource = tablo;
+            }
+        }
+
 
 
 

@@ -294,7 +294,7 @@ namespace ObdaRia.Tests
             FormCariler f = Cariler();
             Sec(f, a);
             FormCariYeni k = Kart(f, "düzenleToolStripMenuItem");
-            Cevapla("1", () => Cagir(k, "buttonEditIl_ButtonClick", null), form =>
+            Cevapla("1", () => Cagir(k, "buttonEditIl_ButtonClick", new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton())), form =>
             {
                 if (form is FormSehirler)
                 {

@@ -9,8 +9,8 @@ using Xunit;
 
 namespace ObdaRia.Tests
 {
-    // Modal pencereleri testten sürer. Her tikte: açık FormMesaj'ı MesajCevabi ile, FormCariler'i SecilecekCari ile,
-    // kaydetme penceresini Dosya ile yanıtlar; T açıkken adımları sırayla çalıştırır, adımlar bitince T'yi kapatır.
+    // Modal pencereleri testten sürer: açık FormMesaj'ı MesajCevabi ile, FormCariler'i SecilecekCari ile, kaydetme
+    // penceresini Dosya ile yanıtlar; T açıkken her tikte bir adımı çalıştırır, adımlar bitince T'yi kapatır.
     static class Surucu
     {
         public static string MesajCevabi, Dosya;
@@ -49,9 +49,9 @@ namespace ObdaRia.Tests
         public static R Sur<T, R>(Func<R> calistir, params Action<T>[] adimlar) where T : Form
         {
             int sira = 0;
-            bool mesgul = false;
-            Timer zamanlayici = new Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
+            // Mono bir zamanlayıcıyı kendi Tick'i sürerken yeniden çalıştırmaz: adım bir pencere açarsa onu ikinci zamanlayıcı yanıtlar.
+            Timer yanitlayici = new Timer { Interval = 50 }, adimci = new Timer { Interval = 50 };
+            yanitlayici.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
                 {
@@ -71,24 +71,25 @@ namespace ObdaRia.Tests
                         f.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
                     }
                 }
-                T ana = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (ana == null || mesgul)
-                    return;
-                mesgul = true;
-                if (sira < adimlar.Length)
-                    adimlar[sira++](ana);
-                else
-                    ana.Close();
-                mesgul = false;
             };
-            zamanlayici.Start();
+            adimci.Tick += (s, e) =>
+            {
+                T ana = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (ana != null && sira < adimlar.Length)
+                    adimlar[sira++](ana);
+                else if (ana != null)
+                    ana.Close();
+            };
+            yanitlayici.Start();
+            adimci.Start();
             try
             {
                 return calistir();
             }
             finally
             {
-                zamanlayici.Dispose();
+                yanitlayici.Dispose();
+                adimci.Dispose();
             }
         }
 
