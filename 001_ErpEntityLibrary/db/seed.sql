@@ -15,7 +15,6 @@ INSERT INTO `OdemeTipleri` (`OdemeKodu`, `Aciklama`, `Gun`, `SirketKodu`, `Taksi
 
 -- Numara şablonları: ModulNo = Erp.Modul (Cari 2, FaturaIrsaliye 3, Kasa 4, Muhtelif 17), Islemtipi = işlem türü
 INSERT INTO `NumaraSablonu` (`SirketKodu`, `ModulNo`, `Islemtipi`, `Aciklama`, `Onek`, `No`, `Uzunluk`, `BolumKodu`) VALUES
-('1', 2, 0, 'Cari Kodu', 'C', 1, 6, '1'),
 ('1', 2, 210, 'Cari Kodu', 'C', 1, 6, '1'),
 ('1', 2, 2, 'Kredi Kartı Tahsilatı', 'KK', 1, 6, '1'),
 ('1', 3, 7, 'Perakende Satış Fişi', 'PS', 1, 6, '1'),

@@ -121,6 +121,7 @@ namespace ObdaRia
             // 
             // xtraTabPage1: genel bilgiler
             // 
+            this.checkAktif.Checked = true;
             this.comboBoxTuru.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBoxTuru.Items.AddRange(new object[] { "Alıcı", "Satıcı", "Alıcı ve Satıcı", "Diğer" });
             this.textEditKodu.ContextMenuStrip = this.contextMenuStripYenuNumara;

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -460,26 +462,33 @@ namespace DevExpress.XtraWaitForm
 
 namespace DevExpress.XtraSplashScreen
 {
-	/// <summary>Shows the wait form non-modally and closes it again.</summary>
+	/// <summary>Shows the wait form non-modally on the program's window thread (callers may be on any thread) and closes it again.</summary>
 	public static class SplashScreenManager
 	{
 		static Form acikForm;
 
 		public static void ShowForm(Form parentForm, Type formType)
 		{
-			CloseForm();
-			acikForm = (Form)Activator.CreateInstance(formType);
-			acikForm.StartPosition = FormStartPosition.CenterScreen;
-			acikForm.ShowInTaskbar = false;
-			acikForm.Show();
-			acikForm.Refresh();
+			Form sahip = parentForm != null && parentForm.IsHandleCreated ? parentForm : Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
+			Action goster = () =>
+			{
+				if (acikForm != null) return;
+				acikForm = (Form)Activator.CreateInstance(formType);
+				acikForm.StartPosition = FormStartPosition.CenterScreen;
+				acikForm.ShowInTaskbar = false;
+				acikForm.Show();
+				acikForm.Refresh();
+			};
+			if (sahip != null && sahip.InvokeRequired) sahip.Invoke(goster); else goster();
 		}
 
 		public static void ShowForm(Type formType) => ShowForm(null, formType);
 
 		public static void CloseForm()
 		{
-			if (acikForm != null) { acikForm.Close(); acikForm.Dispose(); acikForm = null; }
+			Form form = Interlocked.Exchange(ref acikForm, null);
+			if (form == null || form.IsDisposed) return;
+			if (form.InvokeRequired) form.BeginInvoke(new Action(form.Close)); else form.Close();
 		}
 	}
 }

@@ -475,7 +475,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			kutu.Controls.Add(tablo);
 			kutu.Controls.Add(filtreSatiri);
 			tablo.CellValueNeeded += (s, e) => { if (e.ColumnIndex < gorunen.Count) e.Value = GosterimDegeri(e.RowIndex, gorunen[e.ColumnIndex]); };
-			tablo.CellValuePushed += (s, e) => SetRowCellValue(e.RowIndex, gorunen[e.ColumnIndex].FieldName, e.Value);
+			tablo.CellValuePushed += (s, e) => { if (e.ColumnIndex < gorunen.Count) SetRowCellValue(e.RowIndex, gorunen[e.ColumnIndex].FieldName, e.Value); };
 			tablo.CellFormatting += Tablo_CellFormatting;
 			tablo.DataError += (s, e) => { };
 			// Only the user's moves (the grid has the focus) move the view's focus, not the grid's own first-cell choice.
@@ -514,13 +514,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 			{
 				SatirlariOku();
 				List<GridColumn> yeni = GorunenKolonlar();
+				tablo.RowCount = 0;
 				if (!yeni.SequenceEqual(gorunen) || tablo.Columns.Count != yeni.Count) KolonlariKur(yeni);
 				tablo.MultiSelect = OptionsSelection.MultiSelect;
 				tablo.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
 				tablo.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
 				filtreSatiri.Visible = OptionsView.ShowAutoFilterRow;
-				tablo.RowCount = 0;
-				tablo.RowCount = satirlar.Count;
+				tablo.RowCount = tablo.Columns.Count > 0 ? satirlar.Count : 0;
 				OdakGoster();
 				tablo.Invalidate();
 			}
@@ -598,7 +598,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		void Tablo_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
 			if (RowStyle == null || e.RowIndex < 0) return;
-			AppearanceObject gorunus = new AppearanceObject();
+			AppearanceObject gorunus = new AppearanceObject { Font = e.CellStyle.Font ?? tablo.Font };
 			RowStyle(this, new RowStyleEventArgs(e.RowIndex, gorunus));
 			if (!gorunus.BackColor.IsEmpty) e.CellStyle.BackColor = gorunus.BackColor;
 			if (!gorunus.ForeColor.IsEmpty) e.CellStyle.ForeColor = gorunus.ForeColor;
@@ -676,7 +676,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 				c.VisibleIndex = sira;
 				c.Visible = gorunur;
 			}
-			KolonlariKur(GorunenKolonlar());
+			gorunen = new List<GridColumn>();
 			VeriYenile();
 		}
 

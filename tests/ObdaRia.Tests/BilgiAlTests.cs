@@ -9,6 +9,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
+using System.Threading.Tasks;
 using ErpEntityLibrary;
 using Xunit;
 
@@ -52,18 +53,21 @@ namespace ObdaRia.Tests
             return servis;
         }
 
-        // "Bilgi Al" düğmesinin arka planda çalıştırdığı iş (DoWork); fırlattığı hatayı döndürür.
+        // "Bilgi Al" düğmesinin BackgroundWorker ile çalıştırdığı iş (DoWork), yine bir iş parçacığında; fırlattığı hatayı döndürür.
         static Exception BilgiAl(FormBilgiAl form)
         {
-            try
+            return Task.Run(() =>
             {
-                typeof(FormBilgiAl).GetMethod("backgroundWorkerBilgiAl_DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
-                return null;
-            }
-            catch (TargetInvocationException e)
-            {
-                return e.InnerException;
-            }
+                try
+                {
+                    typeof(FormBilgiAl).GetMethod("backgroundWorkerBilgiAl_DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                    return null;
+                }
+                catch (TargetInvocationException e)
+                {
+                    return e.InnerException;
+                }
+            }).Result;
         }
 
         // Formun günlük ızgarasındaki satırlar.

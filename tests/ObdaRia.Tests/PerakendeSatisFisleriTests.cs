@@ -111,6 +111,7 @@ namespace ObdaRia.Tests
             int id = Surucu.Belge(100);
             Surucu.MesajCevabi = "2";
             Calistir(id, "silToolStripMenuItem_Click");
+            Assert.Contains("Silinecek", Surucu.Mesajlar.Single());
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 Assert.True(db.Belgeler.Any());
         }
@@ -183,10 +184,10 @@ namespace ObdaRia.Tests
         {
             Surucu.Belge(100);
             Ac();
-            foreach (string yontem in new[] { "listeyiKaydetToolStripMenuItem_Click", "kaydetPdfToolStripMenuItem_Click" })
+            foreach (string yontem in new[] { "listeyiKaydetToolStripMenuItem_Click.xlsx", "kaydetPdfToolStripMenuItem_Click.pdf" })
             {
-                Surucu.Dosya = Path.GetTempFileName();
-                Surucu.Sur(() => Surucu.Cagir(form, yontem));
+                Surucu.Dosya = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + Path.GetExtension(yontem));
+                Surucu.Sur(() => Surucu.Cagir(form, Path.GetFileNameWithoutExtension(yontem)));
                 Assert.Contains("PS100", File.ReadAllText(Surucu.Dosya));
                 File.Delete(Surucu.Dosya);
             }

@@ -83,7 +83,7 @@ namespace Kutuphanem
             return db.NumaraSablonu.Where(n => n.SirketKodu == FormMenu.SirketNo && n.ModulNo == modulNo && n.Islemtipi == turu).FirstOrDefault();
         }
 
-        public static string YeniKayitNumarasiGetir(Modul modul, int turu = 0)
+        public static string YeniKayitNumarasiGetir(Modul modul, int turu = 210)
         {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
@@ -94,7 +94,7 @@ namespace Kutuphanem
             }
         }
 
-        public static void YeniKayitNumaraArtir(Modul modul, int turu = 0)
+        public static void YeniKayitNumaraArtir(Modul modul, int turu = 210)
         {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
