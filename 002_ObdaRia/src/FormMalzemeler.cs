@@ -301,7 +301,7 @@ namespace ObdaRia
                     {
                         gridViewliste.SaveLayoutToRegistry(RegeditPath, gridres); // gridviewliste.name Degişmesin yoksa hata oluyor
                     }
-                    Utilty.FormAyarlariniRegeditteSakla(@"Quantum\ErpEntity", this, true);
+                    Utilty.FormAyarlariniRegeditteSakla(@"EvroRel\ErpEntity", this, true);
                 }
                 else//get
                 {

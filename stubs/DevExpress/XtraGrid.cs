@@ -465,7 +465,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false
 		};
 		readonly Dictionary<GridColumn, TextBox> filtreKutulari = new Dictionary<GridColumn, TextBox>();
-		List<GridColumn> gorunen = new List<GridColumn>();
+		List<GridColumn> kolonlar = new List<GridColumn>();
 		bool yukleniyor;
 		string aranan = "";
 		DateTime sonTus;
@@ -474,8 +474,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			kutu.Controls.Add(tablo);
 			kutu.Controls.Add(filtreSatiri);
-			tablo.CellValueNeeded += (s, e) => { if (e.ColumnIndex < gorunen.Count) e.Value = GosterimDegeri(e.RowIndex, gorunen[e.ColumnIndex]); };
-			tablo.CellValuePushed += (s, e) => { if (e.ColumnIndex < gorunen.Count) SetRowCellValue(e.RowIndex, gorunen[e.ColumnIndex].FieldName, e.Value); };
+			tablo.CellValueNeeded += (s, e) => { if (e.ColumnIndex < kolonlar.Count) e.Value = GosterimDegeri(e.RowIndex, kolonlar[e.ColumnIndex]); };
+			tablo.CellValuePushed += (s, e) => { if (e.ColumnIndex < kolonlar.Count) SetRowCellValue(e.RowIndex, kolonlar[e.ColumnIndex].FieldName, e.Value); };
 			tablo.CellFormatting += Tablo_CellFormatting;
 			tablo.DataError += (s, e) => { };
 			// Only the user's moves (the grid has the focus) move the view's focus, not the grid's own first-cell choice.
@@ -492,7 +492,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 			tablo.MouseUp += (s, e) => MouseUpVer(new MouseEventArgs(e.Button, e.Clicks, e.X + tablo.Left, e.Y + tablo.Top, e.Delta));
 			tablo.DoubleClick += (s, e) => DoubleClickVer();
 			tablo.Click += (s, e) => ClickVer();
-			tablo.ColumnWidthChanged += (s, e) => FiltreKutulariniYerlestir();
+			tablo.ColumnWidthChanged += (s, e) =>
+			{
+				if (!yukleniyor && tablo.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None && e.Column.Index < kolonlar.Count) kolonlar[e.Column.Index].Width = e.Column.Width;
+				FiltreKutulariniYerlestir();
+			};
 			tablo.Scroll += (s, e) => FiltreKutulariniYerlestir();
 			tablo.Resize += (s, e) => FiltreKutulariniYerlestir();
 		}
@@ -513,9 +517,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 			try
 			{
 				SatirlariOku();
-				List<GridColumn> yeni = GorunenKolonlar();
 				tablo.RowCount = 0;
-				if (!yeni.SequenceEqual(gorunen) || tablo.Columns.Count != yeni.Count) KolonlariKur(yeni);
+				if (!Columns.SequenceEqual(kolonlar)) KolonlariKur();
+				KolonlariAyarla();
 				tablo.MultiSelect = OptionsSelection.MultiSelect;
 				tablo.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
 				tablo.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -528,24 +532,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 			FiltreKutulariniYerlestir();
 		}
 
-		void KolonlariKur(List<GridColumn> yeni)
+		/// <summary>One grid column (and one filter box) per view column, in the order of Columns; hidden ones stay, invisible.</summary>
+		void KolonlariKur()
 		{
-			gorunen = yeni;
+			kolonlar = Columns.ToList();
 			tablo.Columns.Clear();
-			foreach (GridColumn k in gorunen)
-			{
-				DataGridViewColumn dc = k.ColumnEdit is RepositoryItemCheckEdit ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
-				dc.HeaderText = k.Caption != "" ? k.Caption : k.FieldName;
-				dc.Name = k.Name;
-				dc.Width = k.Width > 0 ? k.Width : 75;
-				dc.FillWeight = k.Width > 0 ? k.Width : 75;
-				dc.ReadOnly = k.OptionsColumn.ReadOnly || k.UnboundExpression != "";
-				tablo.Columns.Add(dc);
-			}
 			filtreSatiri.Controls.Clear();
 			filtreKutulari.Clear();
-			foreach (GridColumn k in gorunen)
+			foreach (GridColumn k in kolonlar)
 			{
+				tablo.Columns.Add(k.ColumnEdit is RepositoryItemCheckEdit ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn());
 				GridColumn kolon = k;
 				TextBox tb = new TextBox { Text = k.AutoFilterText };
 				tb.TextChanged += (s, e) => { kolon.AutoFilterText = tb.Text; VeriYenile(); };
@@ -559,6 +555,24 @@ namespace DevExpress.XtraGrid.Views.Grid
 			}
 		}
 
+		void KolonlariAyarla()
+		{
+			for (int i = 0; i < kolonlar.Count; i++)
+			{
+				GridColumn k = kolonlar[i];
+				DataGridViewColumn dc = tablo.Columns[i];
+				dc.HeaderText = k.Caption != "" ? k.Caption : k.FieldName;
+				dc.Name = k.Name;
+				dc.Width = k.Width > 0 ? k.Width : 75;
+				dc.FillWeight = k.Width > 0 ? k.Width : 75;
+				dc.ReadOnly = k.OptionsColumn.ReadOnly || k.UnboundExpression != "";
+				dc.Visible = k.Visible;
+			}
+			int sira = 0;
+			foreach (GridColumn k in GorunenKolonlar().Concat(kolonlar.Where(c => !c.Visible)))
+				tablo.Columns[kolonlar.IndexOf(k)].DisplayIndex = sira++;
+		}
+
 		internal override void KolonlarDegisti()
 		{
 			foreach (KeyValuePair<GridColumn, TextBox> fk in filtreKutulari)
@@ -569,9 +583,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 		void FiltreKutulariniYerlestir()
 		{
 			if (!filtreSatiri.Visible) return;
-			for (int i = 0; i < gorunen.Count && i < tablo.Columns.Count; i++)
+			for (int i = 0; i < kolonlar.Count && i < tablo.Columns.Count; i++)
 			{
-				if (!filtreKutulari.TryGetValue(gorunen[i], out TextBox tb)) continue;
+				TextBox tb = filtreKutulari[kolonlar[i]];
 				Rectangle r = tablo.GetColumnDisplayRectangle(i, false);
 				tb.Visible = r.Width > 0;
 				tb.SetBounds(r.X, 0, r.Width, filtreSatiri.Height);
@@ -608,11 +622,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 		/// <summary>Incremental search: typed letters focus the first row whose focused column starts with them.</summary>
 		void Tablo_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (!OptionsBehavior.AllowIncrementalSearch || !tablo.ReadOnly || char.IsControl(e.KeyChar) || gorunen.Count == 0) return;
+			if (!OptionsBehavior.AllowIncrementalSearch || !tablo.ReadOnly || char.IsControl(e.KeyChar) || tablo.CurrentCell == null) return;
 			if ((DateTime.Now - sonTus).TotalSeconds > 1.5) aranan = "";
 			sonTus = DateTime.Now;
 			aranan += e.KeyChar;
-			GridColumn kolon = FocusedColumn != null && gorunen.Contains(FocusedColumn) ? FocusedColumn : gorunen[tablo.CurrentCell != null ? tablo.CurrentCell.ColumnIndex : 0];
+			GridColumn kolon = FocusedColumn != null && FocusedColumn.Visible ? FocusedColumn : kolonlar[tablo.CurrentCell.ColumnIndex];
 			for (int i = 0; i < satirlar.Count; i++)
 				if (CultureInfo.CurrentCulture.CompareInfo.IsPrefix(Convert.ToString(GosterimDegeri(i, kolon)), aranan, CompareOptions.IgnoreCase))
 				{
@@ -629,7 +643,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			if (odak == GridControl.AutoFilterRowHandle)
 			{
-				GridColumn kolon = FocusedColumn ?? gorunen.FirstOrDefault();
+				GridColumn kolon = FocusedColumn ?? GorunenKolonlar().FirstOrDefault();
 				if (kolon != null && filtreSatiri.Visible && filtreKutulari.TryGetValue(kolon, out TextBox tb) && !tb.Focus() && tb.FindForm() is Form c)
 					c.ActiveControl = tb;
 			}
@@ -651,7 +665,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			DataGridView.HitTestInfo h = tablo.HitTest(pt.X - tablo.Left, pt.Y - tablo.Top);
 			bool hucre = h.Type == DataGridViewHitTestType.Cell && h.RowIndex >= 0;
-			return new GridHitInfo(hucre, hucre ? h.RowIndex : GridControl.InvalidRowHandle, hucre && h.ColumnIndex < gorunen.Count ? gorunen[h.ColumnIndex] : null);
+			return new GridHitInfo(hucre, hucre ? h.RowIndex : GridControl.InvalidRowHandle, hucre && h.ColumnIndex < kolonlar.Count ? kolonlar[h.ColumnIndex] : null);
 		}
 
 		// Layout: a text of the stand-in's own, one line per column "FieldName<TAB>Visible<TAB>VisibleIndex<TAB>Width".
@@ -676,7 +690,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 				c.VisibleIndex = sira;
 				c.Visible = gorunur;
 			}
-			gorunen = new List<GridColumn>();
 			VeriYenile();
 		}
 

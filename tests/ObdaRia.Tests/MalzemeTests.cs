@@ -118,6 +118,25 @@ namespace ObdaRia.Tests
         }
 
         [Fact]
+        public void SatisEkranindaAranipSecilenUrunFiseEklenir()
+        {
+            FormMenu.OndegerAmbarKodu = "1";
+            FormMenu.OnTanimliCari = "";
+            using (FormHizliSatisBarkodv3 satis = new FormHizliSatisBarkodv3())
+            {
+                satis.Show();
+                Surucu.Sur<FormMalzemeler, object>(() => { Surucu.Cagir(satis, "simpleButtonUrunArama_Click"); return null; }, f =>
+                {
+                    Gorunum(f).FocusedRowHandle = Satir(elma, f);
+                    Surucu.Cagir(f, "buttonSecveKapat_Click");
+                });
+                DataRow satir = Surucu.Alan<DataTable>(satis, "TabloSiparis").Rows.Cast<DataRow>().Single();
+                Assert.Equal("Elma", satir["MalzemeAdi"]);
+                Assert.Equal(110.0, (double)satir["Tutar"], 6);
+            }
+        }
+
+        [Fact]
         public void SinifSatiriSecilemez()
         {
             int secilen = Surucu.Sur<FormMalzemeler, int>(() => FormMalzemeler.ShowBox("", true), f =>
@@ -309,7 +328,6 @@ namespace ObdaRia.Tests
             Ac();
             Gorunum().Columns.ColumnByFieldName("Kodu").Width = genislik;
             form.Close();
-            using (RegistryKey k = Registry.CurrentUser.OpenSubKey(@"Software\EvroRel\ErpEntity\GridReportLayout\FormMalzemeler")) Console.WriteLine("DEBUG " + genislik + " " + k?.GetValue("Layout"));
             Ac();
             Assert.Equal(genislik, Gorunum().Columns.ColumnByFieldName("Kodu").Width);
         }
