@@ -1,6 +1,7 @@
 #!/bin/sh
 # ObdaRia'nın kendi MariaDB sunucusu: 127.0.0.1:3307, veri klasörü <checkout>/.db/ (git dışı)
-#   db.sh start      sunucuyu başlatır; yoksa obdaria kullanıcısını ve obdaria veritabanını (schema.sql + seed.sql) oluşturur
+#   db.sh start      sunucuyu başlatır; yoksa obdaria kullanıcısını ve obdaria veritabanını (schema.sql + seed.sql) oluşturur;
+#                    sql_notes=0: yuvarlanan ondalıkların notlarını (1265) MySql.Data 6.9 okuyamaz (utf8mb3), notlar sayılmaz
 #   db.sh stop       sunucuyu durdurur
 #   db.sh load AD    AD veritabanını silip schema.sql + seed.sql ile yeniden oluşturur
 set -e
@@ -32,7 +33,8 @@ start)
 		done
 	fi
 	sql -e "CREATE USER IF NOT EXISTS 'obdaria'@'127.0.0.1' IDENTIFIED BY 'obdaria'; CREATE USER IF NOT EXISTS 'obdaria'@'localhost' IDENTIFIED BY 'obdaria';
-		GRANT ALL PRIVILEGES ON *.* TO 'obdaria'@'127.0.0.1'; GRANT ALL PRIVILEGES ON *.* TO 'obdaria'@'localhost';"
+		GRANT ALL PRIVILEGES ON *.* TO 'obdaria'@'127.0.0.1'; GRANT ALL PRIVILEGES ON *.* TO 'obdaria'@'localhost';
+		SET GLOBAL sql_notes=0;"
 	[ -n "$(sql -N -e "SHOW DATABASES LIKE 'obdaria'")" ] || yukle obdaria
 	;;
 stop)

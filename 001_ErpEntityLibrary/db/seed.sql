@@ -20,3 +20,6 @@ INSERT INTO `NumaraSablonu` (`SirketKodu`, `ModulNo`, `Islemtipi`, `Aciklama`, `
 ('1', 3, 7, 'Perakende Satış Fişi', 'PS', 1, 6, '1'),
 ('1', 4, 1, 'Kasa Ödeme Makbuzu', 'KM', 1, 6, '1'),
 ('1', 17, 1, 'Yemek Çeki', 'YC', 1, 6, '1');
+
+-- Cari listesindeki SMS dizaynı: tek satır, FormCariler günceller
+INSERT INTO `TopluMesajParametreleri` (`CariMesajDizaynı`) VALUES ('');

@@ -2,7 +2,10 @@ namespace ErpEntityLibrary
 {
     using System;
     using System.Configuration;
+    using System.Data.Common;
     using System.Data.Entity;
+    using System.Data.Entity.Infrastructure.Interception;
+    using System.Text.RegularExpressions;
     using System.Reflection;
     using MySql.Data.Entity;
     using MySql.Data.MySqlClient;
@@ -46,6 +49,23 @@ namespace ErpEntityLibrary
         {
             SetProviderServices("MySql.Data.MySqlClient", new MySqlProviderServices());
             SetProviderFactory("MySql.Data.MySqlClient", new MySqlClientFactory());
+            AddInterceptor(new LikeParametreYerlestirici());
         }
+    }
+
+    // MySql.Data.Entity 6.9.5, StartsWith/EndsWith/Contains'e değişken verilince parametrenin adını metnin içine
+    // yazar (LIKE 'p__linq__0%'); adın yerine parametrenin kendisi konur: LIKE CONCAT(@p__linq__0, '%').
+    public class LikeParametreYerlestirici : DbCommandInterceptor
+    {
+        static readonly Regex Desen = new Regex(@"'(%?)(p__linq__\d+)(%?)'");
+
+        static void Duzelt(DbCommand command)
+        {
+            command.CommandText = Desen.Replace(command.CommandText, m => "CONCAT(" + (m.Groups[1].Value == "" ? "" : "'%', ") + "@" + m.Groups[2].Value + (m.Groups[3].Value == "" ? "" : ", '%'") + ")");
+        }
+
+        public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext) => Duzelt(command);
+        public override void ScalarExecuting(DbCommand command, DbCommandInterceptionContext<object> interceptionContext) => Duzelt(command);
+        public override void NonQueryExecuting(DbCommand command, DbCommandInterceptionContext<int> interceptionContext) => Duzelt(command);
     }
 }

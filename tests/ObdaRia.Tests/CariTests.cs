@@ -266,6 +266,21 @@ namespace ObdaRia.Tests
         }
 
         [Fact]
+        public void Kart_SonuncusuOnEkinSonrakiKodunuVerir()
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                db.Cariler.Add(new Cari { SirketKodu = "1", Kodu = "C001", Adi = "Bir" });
+                db.Cariler.Add(new Cari { SirketKodu = "1", Kodu = "C002", Adi = "İki" });
+                db.SaveChanges();
+            }
+            FormCariYeni k = Kart(Cariler(), "yeniToolStripMenuItem");
+            Alan<TextEdit>(k, "textEditKodu").Text = "C";
+            Alan<ToolStripMenuItem>(k, "sonucusuToolStripMenuItem").PerformClick();
+            Assert.Equal("C003", Alan<TextEdit>(k, "textEditKodu").Text);
+        }
+
+        [Fact]
         public void Kopyala_YeniKodlaYeniCariOlusturur()
         {
             FormCariler f = Cariler();
@@ -401,7 +416,7 @@ namespace ObdaRia.Tests
         {
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
-                db.TopluMesajParametreleri.Add(new TopluMesajParametreleri { CariMesajDizaynı = "eski" });
+                db.TopluMesajParametreleri.Single().CariMesajDizaynı = "eski";
                 db.SaveChanges();
             }
             FormCariler f = Cariler();

@@ -316,6 +316,33 @@ namespace ObdaRia.Tests
             }
         }
 
+        // Dört basamaktan uzun kuruşlar: MariaDB decimal(18,4)'e yuvarlar, satış yine kaydedilir.
+        [Fact]
+        public void KusuratliTutarlar_TartiliNakitVeKomisyonluKartKaydedilir()
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                db.Cariler.Add(new Cari { Kodu = "PER", Adi = "Perakende", SirketKodu = "1" });
+                db.SaveChanges();
+            }
+            FormMenu.OnTanimliCari = "PER";
+            Urun("Domates", 1, "2700003", 25.9m, null, true);
+            FormHizliSatisBarkodv3 f = Ac();
+            Okut(f, "2700003012508");
+            Assert.Null(Mesaj(() => Tikla(f, "simpleButtonNakit")));
+            FormHizliSatisBarkodv3 yeni = Application.OpenForms.OfType<FormHizliSatisBarkodv3>().Single(x => x != f && !x.IsDisposed);
+            Okut(yeni, "2700003012508");
+            Assert.Null(Mesaj(() => Tus(yeni, Keys.F3)));
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                Assert.Equal(2, db.Belgeler.Count());
+                Assert.Equal(2, db.BelgeDetaylari.Count());
+                Assert.Equal(2, db.CariHareketleri.Count(c => c.Turu == 27));
+                Assert.Equal(32.6988m, db.KasaFisleri.Single().Borc);
+                Assert.Equal(0.654m, db.BankaHareketleri.Single().Komisyon);
+            }
+        }
+
         [Fact]
         public void FisYazdirma_YTusu_YazdirmaKlasorune()
         {
