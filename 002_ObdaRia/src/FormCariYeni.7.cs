@@ -406,8 +406,38 @@ namespace ObdaRia
 
         private void simpleButton2_Click_1(object sender, EventArgs e)
         {
-            // This only shows the dialog and does not load an image itself.
+            // Only shows the dialog; resimacfiledylg_FileOk loads the chosen image.
             resimacfiledylg.ShowDialog();
+        }
+
+        /// <summary>
+        /// Reads the chosen file into memory, as resimacfiledylgGaleri_FileOk does, so the file is
+        /// not held open; the save stores the picture box as img1 or img2.
+        /// </summary>
+        private static Image DosyadanResim(string dosyaAdi)
+        {
+            MemoryStream ms2 = new MemoryStream();
+            using (FileStream file = File.OpenRead(dosyaAdi))
+            {
+                file.CopyTo(ms2);
+            }
+            return ms2.ToArray().ByteToImage();
+        }
+
+        private void resimacfiledylg_FileOk(object sender, CancelEventArgs e)
+        {
+            pictureBox1.Image = DosyadanResim(resimacfiledylg.FileName);
+        }
+
+        private void resimacfiledylg2_FileOk(object sender, CancelEventArgs e)
+        {
+            pictureBox2.Image = DosyadanResim(resimacfiledylg2.FileName);
+        }
+
+        private void simpleButtonBelgeEkle_Click(object sender, EventArgs e)
+        {
+            // xtraOpenFileDialog1_FileOk saves the chosen file and relists the documents.
+            xtraOpenFileDialog1.ShowDialog();
         }
 
         private void simpleButton4_Click(object sender, EventArgs e)

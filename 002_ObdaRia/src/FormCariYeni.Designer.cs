@@ -187,6 +187,8 @@ namespace ObdaRia
             dugme(this.groupBox1, this.simpleButton6, "Kaydet", 10, 236, this.simpleButton6_Click); dugme(this.groupBox1, this.simpleButton7, "Temizle", 140, 236, this.simpleButton7_Click);
             this.xtraTabPage3.Controls.AddRange(new Control[] { this.groupBox2, this.groupBox1 });
             this.resimacfiledylg.Filter = this.resimacfiledylg2.Filter = this.resimacfiledylgGaleri.Filter = "Resim Dosyaları|*.jpg;*.jpeg;*.png;*.bmp;*.gif|Tüm Dosyalar|*.*";
+            this.resimacfiledylg.FileOk += new System.ComponentModel.CancelEventHandler(this.resimacfiledylg_FileOk);
+            this.resimacfiledylg2.FileOk += new System.ComponentModel.CancelEventHandler(this.resimacfiledylg2_FileOk);
             this.resimacfiledylgGaleri.FileOk += new System.ComponentModel.CancelEventHandler(this.resimacfiledylgGaleri_FileOk);
             // 
             // xtraTabPage4: şubeler
@@ -232,7 +234,7 @@ namespace ObdaRia
             // xtraTabPage7: dokümanlar
             // 
             alan(this.xtraTabPage7, this.labelControl47, "Açıklama", this.textEditBelgeAciklama);
-            dugme(this.xtraTabPage7, this.simpleButtonBelgeEkle, "Belge Ekle", 350, 8, null); dugme(this.xtraTabPage7, this.simpleButtonBelgeAc, "Belge Aç", 476, 8, null);
+            dugme(this.xtraTabPage7, this.simpleButtonBelgeEkle, "Belge Ekle", 350, 8, this.simpleButtonBelgeEkle_Click); dugme(this.xtraTabPage7, this.simpleButtonBelgeAc, "Belge Aç", 476, 8, null);
             dugme(this.xtraTabPage7, this.simpleButtonBelgeSil, "Belge Sil", 602, 8, this.simpleButtonBelgeSil_Click);
             for (int i = 0; i < 10; i++) this.ımageList3.Images.Add(new Bitmap(16, 16));
             this.ımageListBoxControlBelgeler.ImageList = this.ımageList3;

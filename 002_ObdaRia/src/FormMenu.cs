@@ -1,5 +1,6 @@
 using ErpEntityLibrary;
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace ObdaRia
@@ -26,6 +27,7 @@ namespace ObdaRia
         public FormMenu()
         {
             InitializeComponent();
+            FormRehberGorunumleriniSqldeSakla = Convert.ToInt32(ConfigurationSettings.AppSettings["FormRehberGorunumleriniSqldeSakla"]) == 1;
         }
 
         private void Ac(Form form)

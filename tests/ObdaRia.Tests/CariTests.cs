@@ -343,6 +343,42 @@ namespace ObdaRia.Tests
             }
         }
 
+        // Mono'nun dosya penceresine dosya adını yazıp "Open"a basar.
+        static Action<Form> DosyaSec(string dosya)
+        {
+            return form =>
+            {
+                if (form.GetType().Name != "DialogForm")
+                    return;
+                form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = dosya;
+                form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            };
+        }
+
+        [Fact]
+        public void Kart_DosyadanResimlerKaydedilirBelgeEklenir()
+        {
+            string dosya = Path.GetTempFileName() + ".png";
+            new Bitmap(3, 2).Save(dosya, System.Drawing.Imaging.ImageFormat.Png);
+            FormCariler f = Cariler();
+            Sec(f, a);
+            FormCariYeni k = Kart(f, "düzenleToolStripMenuItem");
+            DevExpress.XtraTab.XtraTabControl sekmeler = Alan<DevExpress.XtraTab.XtraTabControl>(k, "xtraTabControl1");
+            sekmeler.SelectedTabPage = Alan<DevExpress.XtraTab.XtraTabPage>(k, "xtraTabPage3");
+            Cevapla("1", () => Alan<SimpleButton>(k, "simpleButton2").PerformClick(), DosyaSec(dosya));
+            Cevapla("1", () => Alan<SimpleButton>(k, "simpleButton8").PerformClick(), DosyaSec(dosya));
+            sekmeler.SelectedTabPage = Alan<DevExpress.XtraTab.XtraTabPage>(k, "xtraTabPage7");
+            Cevapla("1", () => Alan<SimpleButton>(k, "simpleButtonBelgeEkle").PerformClick(), DosyaSec(dosya));
+            Assert.Equal(1, Alan<ImageListBoxControl>(k, "ımageListBoxControlBelgeler").Items.Count);
+            Alan<TextEdit>(k, "textEditVergiNo").Text = "1";
+            Cevapla("1", () => Cagir(k, "simpleButtonKaydet_Click"));
+            Sec(f, a);
+            k = Kart(f, "düzenleToolStripMenuItem");
+            Assert.Equal(3, Alan<PictureBox>(k, "pictureBox1").Image.Width);
+            Assert.Equal(3, Alan<PictureBox>(k, "pictureBox2").Image.Width);
+            Assert.Equal(1, Alan<ImageListBoxControl>(k, "ımageListBoxControlBelgeler").Items.Count);
+        }
+
         [Fact]
         public void Sil_PasifVeHareketsizCariSilinir()
         {
@@ -458,15 +494,24 @@ namespace ObdaRia.Tests
         }
 
         [Fact]
-        public void RehberDuzeniKapanistaSaklanirAcilistaGeriGelir()
+        public void RehberDuzeniKapanistaSqldeSaklanirAcilistaGeriGelirSifirlanir()
         {
             FormCariler f = Cariler();
             Alan<ComboBoxEdit>(f, "comboBoxEditDurumu").SelectedIndex = 2;
             Bekle(() => Satir(f, "A1") == null);
+            Alan<GridView>(f, "gridViewliste").Columns.ColumnByFieldName("Il").Visible = false;
             f.Close();
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                Assert.Equal("FormCariler", db.KullaniciRehberGorunum.Single().FormName);
             FormCariler yeni = Cariler();
             Assert.Equal(2, Alan<ComboBoxEdit>(yeni, "comboBoxEditDurumu").SelectedIndex);
             Assert.Null(Satir(yeni, "A1"));
+            Assert.False(Alan<GridView>(yeni, "gridViewliste").Columns.ColumnByFieldName("Il").Visible);
+            Cevapla("1", () => Alan<ToolStripMenuItem>(yeni, "sıfırlaToolStripMenuItem").PerformClick());
+            Assert.Contains("Rehber Sıfırlandı.Yeniden Başlatın.", mesajlar);
+            Assert.True(yeni.IsDisposed);
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                Assert.False(db.KullaniciRehberGorunum.Any());
         }
 
         [Fact]
