@@ -384,8 +384,9 @@ namespace DevExpress.XtraEditors.Repository
 
 	public class RepositoryItemComboBox : RepositoryItemButtonEdit
 	{
+		ContextMenuStrip menu;
 		public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-		public ContextMenuStrip ContextMenuStrip { get; set; }
+		public ContextMenuStrip ContextMenuStrip { get => menu; set { menu = value; if (Sahip != null) Sahip.ContextMenuStrip = value; } }
 	}
 
 	public class RepositoryItemDateEdit : RepositoryItemButtonEdit
@@ -462,7 +463,8 @@ namespace DevExpress.XtraWaitForm
 
 namespace DevExpress.XtraSplashScreen
 {
-	/// <summary>Shows the wait form non-modally on the program's window thread (callers may be on any thread) and closes it again.</summary>
+	/// <summary>Shows the wait form non-modally on the program's window thread (callers may be on any thread) and removes it again
+	/// (disposed: under Mono, Close leaves it open while a picker runs as a modal dialog).</summary>
 	public static class SplashScreenManager
 	{
 		static Form acikForm;
@@ -488,7 +490,7 @@ namespace DevExpress.XtraSplashScreen
 		{
 			Form form = Interlocked.Exchange(ref acikForm, null);
 			if (form == null || form.IsDisposed) return;
-			if (form.InvokeRequired) form.BeginInvoke(new Action(form.Close)); else form.Close();
+			if (form.InvokeRequired) form.BeginInvoke(new Action(form.Dispose)); else form.Dispose();
 		}
 	}
 }

@@ -74,13 +74,22 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
+		// Set or refreshed from a worker thread (FormBilgiAl's log), the rows are read again on the control's own thread.
 		public object DataSource
 		{
 			get => dataSource;
-			set { dataSource = value; if (mainView == null) MainView = new GridView(); else mainView.VeriYenile(); }
+			set
+			{
+				if (InvokeRequired) { Invoke(new Action(() => DataSource = value)); return; }
+				dataSource = value;
+				if (mainView == null) MainView = new GridView(); else mainView.VeriYenile();
+			}
 		}
 
-		public void RefreshDataSource() => mainView?.VeriYenile();
+		public void RefreshDataSource()
+		{
+			if (InvokeRequired) Invoke(new Action(RefreshDataSource)); else mainView?.VeriYenile();
+		}
 
 		public void ExportToXlsx(string filePath) => File.WriteAllText(filePath, Metin(), Encoding.UTF8);
 		public void ExportToXls(string filePath) => File.WriteAllText(filePath, Metin(), Encoding.UTF8);
@@ -466,7 +475,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		};
 		readonly Dictionary<GridColumn, TextBox> filtreKutulari = new Dictionary<GridColumn, TextBox>();
 		List<GridColumn> kolonlar = new List<GridColumn>();
-		bool yukleniyor;
+		bool yukleniyor, izleniyor;
 		string aranan = "";
 		DateTime sonTus;
 
@@ -479,8 +488,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 			tablo.CellFormatting += Tablo_CellFormatting;
 			tablo.DataError += (s, e) => { };
 			// Only the user's moves (the grid has the focus) move the view's focus, not the grid's own first-cell choice.
-			tablo.CurrentCellChanged += (s, e) => { if (!yukleniyor && tablo.Focused && tablo.CurrentCell != null) FocusedRowHandle = tablo.CurrentCell.RowIndex; };
-			tablo.CellMouseDown += (s, e) => { if (e.RowIndex >= 0) FocusedRowHandle = e.RowIndex; };
+			// The grid moves its own current cell and selection then (Ctrl and Shift keep and extend it), the view follows.
+			tablo.CurrentCellChanged += (s, e) => { if (!yukleniyor && tablo.Focused && tablo.CurrentCell != null) OdagiIzle(tablo.CurrentCell.RowIndex); };
+			tablo.CellMouseDown += (s, e) =>
+			{
+				if (e.RowIndex < 0) return;
+				if (e.Button == MouseButtons.Left) OdagiIzle(e.RowIndex); else FocusedRowHandle = e.RowIndex;
+			};
 			tablo.SelectionChanged += (s, e) =>
 			{
 				if (yukleniyor || !tablo.Focused) return;
@@ -592,8 +606,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 			}
 		}
 
+		void OdagiIzle(int satir)
+		{
+			izleniyor = true;
+			try { FocusedRowHandle = satir; }
+			finally { izleniyor = false; }
+		}
+
 		protected override void OdakGoster()
 		{
+			if (izleniyor) return;
 			bool eski = yukleniyor;
 			yukleniyor = true;
 			try
@@ -778,7 +800,12 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
 
 		internal override Control Gorunum => kutu;
 
-		string Metin(int i, GridColumn kolon) => kolon == null ? "" : Convert.ToString(GosterimDegeri(i, kolon));
+		/// <summary>A picture (byte[]) is no text.</summary>
+		string Metin(int i, GridColumn kolon)
+		{
+			object d = kolon == null ? null : GosterimDegeri(i, kolon);
+			return d is byte[] ? "" : Convert.ToString(d);
+		}
 
 		internal override void VeriYenile()
 		{
