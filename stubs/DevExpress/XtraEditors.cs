@@ -130,6 +130,13 @@ namespace DevExpress.XtraEditors
 		internal virtual RepositoryItemTextEdit YeniProperties() => new RepositoryItemTextEdit();
 		public RepositoryItemTextEdit Properties { get; }
 
+		// Mono's TextBox keeps its own edit menu in ContextMenu, which would open instead of the code's ContextMenuStrip.
+		protected override void OnContextMenuStripChanged(EventArgs e)
+		{
+			base.OnContextMenuStripChanged(e);
+			if (ContextMenuStrip != null) ContextMenu = null;
+		}
+
 		public virtual object EditValue
 		{
 			get => Text;
