@@ -410,28 +410,15 @@ namespace ObdaRia
             resimacfiledylg.ShowDialog();
         }
 
-        /// <summary>
-        /// Reads the chosen file into memory, as resimacfiledylgGaleri_FileOk does, so the file is
-        /// not held open; the save stores the picture box as img1 or img2.
-        /// </summary>
-        private static Image DosyadanResim(string dosyaAdi)
-        {
-            MemoryStream ms2 = new MemoryStream();
-            using (FileStream file = File.OpenRead(dosyaAdi))
-            {
-                file.CopyTo(ms2);
-            }
-            return ms2.ToArray().ByteToImage();
-        }
-
         private void resimacfiledylg_FileOk(object sender, CancelEventArgs e)
         {
-            pictureBox1.Image = DosyadanResim(resimacfiledylg.FileName);
+            // Read into memory, so the file is not held open; the save stores the box as img1.
+            pictureBox1.Image = File.ReadAllBytes(resimacfiledylg.FileName).ByteToImage();
         }
 
         private void resimacfiledylg2_FileOk(object sender, CancelEventArgs e)
         {
-            pictureBox2.Image = DosyadanResim(resimacfiledylg2.FileName);
+            pictureBox2.Image = File.ReadAllBytes(resimacfiledylg2.FileName).ByteToImage();
         }
 
         private void simpleButtonBelgeEkle_Click(object sender, EventArgs e)

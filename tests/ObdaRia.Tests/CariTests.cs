@@ -343,15 +343,15 @@ namespace ObdaRia.Tests
             }
         }
 
-        // Mono'nun dosya penceresine dosya adını yazıp "Open"a basar.
-        static Action<Form> DosyaSec(string dosya)
+        // Mono'nun dosya penceresine dosya adını yazıp "Open"a (kayıtta "Save"e) basar.
+        static Action<Form> DosyaSec(string dosya, string dugme = "Open")
         {
             return form =>
             {
                 if (form.GetType().Name != "DialogForm")
                     return;
                 form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = dosya;
-                form.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                form.Controls.OfType<Button>().First(b => b.Text == dugme).PerformClick();
             };
         }
 
@@ -468,15 +468,7 @@ namespace ObdaRia.Tests
         {
             FormCariler f = Cariler();
             string dosya = Path.Combine(Path.GetTempPath(), "cariler_" + Guid.NewGuid().ToString("N"));
-            Action<Form> kaydet = form =>
-            {
-                if (form.GetType().Name == "DialogForm")
-                {
-                    form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = dosya;
-                    form.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                }
-            };
-            Cevapla("1", () => Alan<ToolStripMenuItem>(f, "listeyiKaydetToolStripMenuItem").PerformClick(), kaydet);
+            Cevapla("1", () => Alan<ToolStripMenuItem>(f, "listeyiKaydetToolStripMenuItem").PerformClick(), DosyaSec(dosya, "Save"));
             Assert.Contains("Ahmet", File.ReadAllText(Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(dosya) + "*").Single()));
         }
 

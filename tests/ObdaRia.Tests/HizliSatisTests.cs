@@ -66,6 +66,17 @@ namespace ObdaRia.Tests
             }
         }
 
+        // Ön tanımlı perakende carisi (PER).
+        static void OnTanimliCari()
+        {
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                db.Cariler.Add(new Cari { Kodu = "PER", Adi = "Perakende", SirketKodu = "1" });
+                db.SaveChanges();
+            }
+            FormMenu.OnTanimliCari = "PER";
+        }
+
         static T Alan<T>(object f, string ad)
         {
             return (T)f.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f);
@@ -141,12 +152,7 @@ namespace ObdaRia.Tests
         [Fact]
         public void Acilis_OdemeKodlari_OnTanimliCari_FisNo_Kutular()
         {
-            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
-            {
-                db.Cariler.Add(new Cari { Kodu = "PER", Adi = "Perakende", SirketKodu = "1" });
-                db.SaveChanges();
-            }
-            FormMenu.OnTanimliCari = "PER";
+            OnTanimliCari();
             FormHizliSatisBarkodv3 f = Ac();
             Assert.Equal(new[] { "YOK", "PEŞİN", "30 GÜN" }, Alan<ComboBoxEdit>(f, "comboBoxEditOdemekodu").Properties.Items.Cast<object>().Select(o => o.ToString()));
             Assert.Equal("PER", Alan<Cari>(f, "aktifcari").Kodu);
@@ -292,12 +298,7 @@ namespace ObdaRia.Tests
         [Fact]
         public void HizliKart_F3_CariHareketFisiBankaHareketiKomisyonla()
         {
-            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
-            {
-                db.Cariler.Add(new Cari { Kodu = "PER", Adi = "Perakende", SirketKodu = "1" });
-                db.SaveChanges();
-            }
-            FormMenu.OnTanimliCari = "PER";
+            OnTanimliCari();
             FormHizliSatisBarkodv3 f = Ac();
             Okut(f, "111");
             Okut(f, "222");
@@ -320,12 +321,7 @@ namespace ObdaRia.Tests
         [Fact]
         public void KusuratliTutarlar_TartiliNakitVeKomisyonluKartKaydedilir()
         {
-            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
-            {
-                db.Cariler.Add(new Cari { Kodu = "PER", Adi = "Perakende", SirketKodu = "1" });
-                db.SaveChanges();
-            }
-            FormMenu.OnTanimliCari = "PER";
+            OnTanimliCari();
             Urun("Domates", 1, "2700003", 25.9m, null, true);
             FormHizliSatisBarkodv3 f = Ac();
             Okut(f, "2700003012508");
