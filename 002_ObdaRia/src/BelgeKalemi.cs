@@ -8,7 +8,7 @@ namespace ObdaRia
         public decimal Kur { get; set; }
         public decimal Isk1 { get; set; }
         public decimal DovBirimFiyat { get; set; }
-        public decimal DovKdvliBirimFiyat { get { return DovGenelTutar / Miktar; } }
+        public decimal DovKdvliBirimFiyat { get { return Miktar == 0 ? 0 : DovGenelTutar / Miktar; } }
         public decimal DovIskTutari { get; set; }
         public decimal DovNetTutar { get; set; }
         public decimal DovKdvTutar { get; set; }
