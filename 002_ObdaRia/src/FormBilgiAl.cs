@@ -38,6 +38,11 @@ namespace ObdaRia
         /// </summary>
         void RaporEkle(string Konu, string Detay)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<string, string>(RaporEkle), Konu, Detay);
+                return;
+            }
             rapors.Add(new Rapor
             {
                 Konu = Konu,
@@ -97,13 +102,21 @@ namespace ObdaRia
         }
 
         /// <summary>
-        /// Runs after DoWork returns or throws; logs the end time, shows the success message, and
+        /// Runs after DoWork returns or throws; logs the end time, shows the success or error message, and
         /// restores the button and progress bar.
         /// </summary>
         private void backgroundWorkerBilgiAl_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             RaporEkle("Bitiş", "Bilgi Alma Tamamlandı. " + DateTime.Now.ToString());
-            FormMesaj.ShowBox("Bilgi Alma Başarılı", FormMesaj.MesajTuru.Ok);
+            if (e.Error != null)
+            {
+                RaporEkle("Hata !", DateTime.Now.ToString() + "\n" + e.Error.ToString());
+                FormMesaj.ShowBox(e.Error.Message, "Bilgi Alma Başarısız", FormMesaj.MesajTuru.Hata);
+            }
+            else
+            {
+                FormMesaj.ShowBox("Bilgi Alma Başarılı", FormMesaj.MesajTuru.Ok);
+            }
             simpleButtonBilgiAl.Enabled = true;
             marqueeProgressBarControl1.Visible = false;
         }
@@ -132,16 +145,18 @@ namespace ObdaRia
                     // Fetches the full product list for the logged-in user; the log lines around
                     // it record when the connection was made.
                     var urunler = serviscagir.MalzemeleriGetir("SERVICE_USER", "SERVICE_PASSWORD", FormMenu.AktifKullanici.KullaniciAdi);
+                    serviscagir.Close();
                     RaporEkle("Web Servis Bağlandı.", "Web Servis Bağlandı.. " + DateTime.Now.ToString());
                     RaporEkle("Malzeme", "Malzemeler Merkezden Alındı. " + DateTime.Now.ToString());
 
                     List<Malzeme> malzemelers = new List<Malzeme>();
                     List<ButonListesi> butonListesis = new List<ButonListesi>();
-                    // Every quick-sale button row is deleted and saved before the products are
-                    // read, so the table ends up holding only the buttons from this response. If
+                    // Every quick-sale button row of the company is deleted and saved before the
+                    // products are read, so the company ends up holding only the buttons from this response. If
                     // something later in the method throws, the catch logs it and the table stays
                     // empty until the next run that completes.
                     var butonlar = from es in baglan.MarketHizliSatisButonlari
+                                   where es.SirlketNo == FormMenu.SirketNo
                                    select es;
                     foreach (var item in butonlar)
                     {
@@ -298,6 +313,7 @@ namespace ObdaRia
             {
                 RetailServiceSoapClient serviscagir = new RetailServiceSoapClient();
                 var barkodlar = serviscagir.BarkodBilgiGetir("SERVICE_USER", "SERVICE_PASSWORD", FormMenu.AktifKullanici.KullaniciAdi);
+                serviscagir.Close();
                 RaporEkle("Barkodlar", "Barkodlar Merkezden Alındı. " + DateTime.Now.ToString());
                 List<MalzemeBarkodlari> barkodimaliste = new List<MalzemeBarkodlari>();
                 foreach (Barkodlar barkod in barkodlar)
@@ -344,6 +360,7 @@ namespace ObdaRia
             {
                 RetailServiceSoapClient serviscagir = new RetailServiceSoapClient();
                 PerakendeOdemeTipleriDto[] odemetipleri = serviscagir.OdemeTipiGetir("SERVICE_USER", "SERVICE_PASSWORD", FormMenu.AktifKullanici.KullaniciAdi, FormMenu.OndegerAmbarKodu);
+                serviscagir.Close();
                 RaporEkle("Ödeme Tipleri", "Ödeme Tipleri Merkezden Alındı. " + DateTime.Now.ToString());
                 foreach (PerakendeOdemeTipleriDto odemetipi in odemetipleri)
                 {
@@ -391,6 +408,7 @@ namespace ObdaRia
             {
                 RetailServiceSoapClient serviscagir = new RetailServiceSoapClient();
                 var cariler = serviscagir.CarileriGetir("SERVICE_USER", "SERVICE_PASSWORD", FormMenu.AktifKullanici.KullaniciAdi);
+                serviscagir.Close();
                 RaporEkle("Cariler", "Cariler Merkezden Alındı. " + DateTime.Now.ToString());
                 foreach (IxdeRoRetailService.Cari cari in cariler)
                 {
@@ -449,6 +467,7 @@ namespace ObdaRia
             {
                 RetailServiceSoapClient serviscagir = new RetailServiceSoapClient();
                 var kurlar = serviscagir.DovizKurBilgisiGetir("SERVICE_USER", "SERVICE_PASSWORD", FormMenu.AktifKullanici.KullaniciAdi);
+                serviscagir.Close();
                 RaporEkle("DövizKuru", "Döviz Kur Merkezden Alındı. " + DateTime.Now.ToString());
                 foreach (DovizKurBilgisi kur in kurlar)
                 {
@@ -491,6 +510,7 @@ namespace ObdaRia
             {
                 RetailServiceSoapClient serviscagir = new RetailServiceSoapClient();
                 var temsilcileri = serviscagir.TemsilcileriGetir("SERVICE_USER", "SERVICE_PASSWORD", FormMenu.AktifKullanici.KullaniciAdi);
+                serviscagir.Close();
                 RaporEkle("Temsilciler", "Temsilci Tanımları Merkezden Alındı. " + DateTime.Now.ToString());
                 foreach (Temsilciler temsilci in temsilcileri)
                 {
@@ -530,6 +550,7 @@ namespace ObdaRia
             {
                 RetailServiceSoapClient serviscagir = new RetailServiceSoapClient();
                 var fiyatlar = serviscagir.FiyatBilgiGetir("SERVICE_USER", "SERVICE_PASSWORD", FormMenu.AktifKullanici.KullaniciAdi, FormMenu.OndegerAmbarKodu);
+                serviscagir.Close();
                 RaporEkle("Fiyatlar", "Fiyatlar Merkezden Alındı. " + DateTime.Now.ToString());
                 List<ErpEntityLibrary.Fiyatlar> fiyatekleme = new List<ErpEntityLibrary.Fiyatlar>();
                 foreach (FiyatBilgi fiyat in fiyatlar)
@@ -546,6 +567,12 @@ namespace ObdaRia
                         ErpEntityLibrary.Fiyatlar fiyatal = baglan.Fiyatlar.Where(m => m.DovizTuru == fiyat.DovizTuru && m.Turu == 0 && m.MalzemeId == aktifmalzeme.MalzemeId &&
                          m.CariKodu == fiyat.CariKodu && m.CariGrupKodu == fiyat.CariGrupKodu &&
                          m.CariAltGrupKodu == fiyat.CariAltGrupKodu && m.OdemeKodu == fiyat.OdemeKodu && m.SirketKodu == FormMenu.SirketNo).FirstOrDefault();
+                        if (fiyatal == null)
+                        {
+                            fiyatal = fiyatekleme.Where(m => m.DovizTuru == fiyat.DovizTuru && m.MalzemeId == aktifmalzeme.MalzemeId &&
+                             m.CariKodu == fiyat.CariKodu && m.CariGrupKodu == fiyat.CariGrupKodu &&
+                             m.CariAltGrupKodu == fiyat.CariAltGrupKodu && m.OdemeKodu == fiyat.OdemeKodu).FirstOrDefault();
+                        }
                         if (fiyatal == null)
                         {
                             fiyatal = new ErpEntityLibrary.Fiyatlar();
