@@ -35,6 +35,7 @@ namespace ObdaRia
             try
             {
                 using (Erp_EntitiyEntities context = new Erp_EntitiyEntities())
+                using (var islem = context.Database.BeginTransaction())
                 {
                     ErpEntityLibrary.Cari CariKayit;
                     CariResimleri CariResimKayit;
@@ -563,8 +564,8 @@ namespace ObdaRia
                     context.SaveChanges();
 
                     #region Banka Hesapları kayıt Bölümü
-                    // Each grid row is written with its own SaveChanges, so rows saved before a
-                    // failure stay saved even though Kaydet then returns 0.
+                    // Each grid row is written with its own SaveChanges; all of them, like the
+                    // card itself, become permanent only when the transaction is committed.
                     int bankasatir = gridViewBankaHesaplari.DataRowCount;
                     for (int i = 0; i < bankasatir; i++)
                     {
@@ -645,6 +646,7 @@ namespace ObdaRia
 
                     // Reaching this line means every save succeeded; the message shows the code
                     // and the database id.
+                    islem.Commit();
                     FormMesaj.ShowBox(CariKayit.Kodu + " Kodlu Cari Kayıt Edildi.(" + CariKayit.CariId.ToString() + ")", "Kayıt Başarılı.", 1, FormMesaj.MesajTuru.Ok);
                     return CariKayit.CariId;
                 }
