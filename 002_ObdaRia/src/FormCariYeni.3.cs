@@ -135,9 +135,9 @@ namespace ObdaRia
                         try
                         {
                             // The cast throws on a null SirketTuru, so the catch falls back to
-                            // index 0; EmailBform sits in the same try and is then not loaded.
-                            comboBoxEditSirketTuru.SelectedIndex = (int)carim.SirketTuru;
+                            // index 0; EmailBform is loaded first so it is kept either way.
                             textEditEmailBform.Text = carim.EmailBform;
+                            comboBoxEditSirketTuru.SelectedIndex = (int)carim.SirketTuru;
                         }
                         catch
                         {
@@ -306,10 +306,22 @@ namespace ObdaRia
                         }
                         try
                         {
-                            // The three days share one try, so a null RutGunu also leaves the
-                            // shipment and notification days unset.
+                            // Each of the three days has its own try, so a null value leaves
+                            // only that day unset.
                             comboBoxEditRutGunu.SelectedIndex = (int)carim.RutGunu;
+                        }
+                        catch
+                        {
+                        }
+                        try
+                        {
                             comboBoxEditSevkGunu.SelectedIndex = (int)carim.SevkGunu;
+                        }
+                        catch
+                        {
+                        }
+                        try
+                        {
                             comboBoxEditBildirimGunu.SelectedIndex = (int)carim.BildirimGunu;
                         }
                         catch
