@@ -32,15 +32,15 @@ namespace ObdaRia
             {
                 // If the combo text is not a usable year, Convert throws. The empty catch then
                 // keeps the current-year range.
-                dateTime = Convert.ToDateTime("01-01-" + comboBoxEditHesapToplamlariYil.SelectedText);
-                dateTime2 = Convert.ToDateTime("31-12-" + comboBoxEditHesapToplamlariYil.SelectedText);
+                dateTime = Convert.ToDateTime("01-01-" + comboBoxEditHesapToplamlariYil.Text);
+                dateTime2 = Convert.ToDateTime("31-12-" + comboBoxEditHesapToplamlariYil.Text);
                 // Moves the end to late on 31 December so movements with a time of day on that
                 // date still pass the <= filter. For example, a movement at 14:00 on that day
                 // would be excluded otherwise.
                 dateTime2 = dateTime2.AddHours(23.0);
                 dateTime2 = dateTime2.AddMinutes(59.0);
                 dateTime2 = dateTime2.AddSeconds(59.0);
-                dateTime2 = dateTime2.AddMilliseconds(99.0);
+                dateTime2 = dateTime2.AddMilliseconds(999.0);
             }
             catch
             {
