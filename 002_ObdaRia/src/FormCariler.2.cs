@@ -98,8 +98,9 @@ namespace ObdaRia
                 this.Invoke(yeniThread);
 
             }
-            catch
+            catch (Exception ex)
             {
+                FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
               
             }
             try
@@ -202,7 +203,7 @@ namespace ObdaRia
                     {
 
                         Cari c;
-                        Erp_EntitiyEntities db = new Erp_EntitiyEntities();
+                        using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
 
                         if (id > 0)
                         {
@@ -222,7 +223,6 @@ namespace ObdaRia
                                         {
                                             db.CariResimleri.Remove(cr);
                                         }
-                                        Erp.LogEkle("Cari Hesap Sildi. Cari Adı : " + c.Adi, "Cari Hesap Sildi Cari Adı : " + c.Adi + " Kodu"+c.Kodu+" Adres: " + c.Adres, 2, 0, c.CariId, true, false, false);
 
                                         var cdbrey = db.CariDokumanBelge.Where(bl => bl.CariId == c.CariId);
                                         foreach (CariDokumanBelge w in cdbrey)
@@ -230,6 +230,7 @@ namespace ObdaRia
                                             db.Entry(w).State = System.Data.Entity.EntityState.Deleted;
                                         }
                                         db.SaveChanges();
+                                        Erp.LogEkle("Cari Hesap Sildi. Cari Adı : " + c.Adi, "Cari Hesap Sildi Cari Adı : " + c.Adi + " Kodu"+c.Kodu+" Adres: " + c.Adres, 2, 0, c.CariId, true, false, false);
                                         try
                                         {
                                             Threadliste();
@@ -294,8 +295,8 @@ namespace ObdaRia
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "Pdf Dosyası (Adobe Reader) (*.pdf)|*.pdf";
-            saveFileDialog.ShowDialog();
             saveFileDialog.Title = "Pdf Dosyası (Adobe Reader) Olarak Kaydet.";
+            saveFileDialog.ShowDialog();
             if (saveFileDialog.FileName != null)
             {
                 try
@@ -320,8 +321,8 @@ namespace ObdaRia
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "Excel Dosyası (2007-2013) (*.xlsx)|*.xlsx";
-            saveFileDialog.ShowDialog();
             saveFileDialog.Title = "Excel Dosyası (2007-2013 Formatı) Olarak Kaydet.";
+            saveFileDialog.ShowDialog();
             if (saveFileDialog.FileName != null)
             {
                 try
