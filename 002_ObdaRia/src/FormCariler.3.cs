@@ -130,7 +130,10 @@ namespace ObdaRia
                     }
                     popupContainerControlCariYeniIslem.Show();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.Message, "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                }
             }
         }
 
@@ -226,10 +229,7 @@ namespace ObdaRia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariId").ToString());
-                    ErpEntityLibrary.Erp_EntitiyEntities ent = new ErpEntityLibrary.Erp_EntitiyEntities();
-
-
-
+                    using (ErpEntityLibrary.Erp_EntitiyEntities ent = new ErpEntityLibrary.Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         ErpEntityLibrary.Cari cari = ent.Cariler.Where(p => p.CariId == id).FirstOrDefault();
@@ -243,7 +243,10 @@ namespace ObdaRia
                         catch { }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.Message, "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                }
 
             }
         }
@@ -261,10 +264,7 @@ namespace ObdaRia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "CariId").ToString());
-                    ErpEntityLibrary.Erp_EntitiyEntities ent = new ErpEntityLibrary.Erp_EntitiyEntities();
-
-
-
+                    using (ErpEntityLibrary.Erp_EntitiyEntities ent = new ErpEntityLibrary.Erp_EntitiyEntities())
                     if (id > 0)
                     {
                         ErpEntityLibrary.Cari cari = ent.Cariler.Where(p => p.CariId == id).FirstOrDefault();
@@ -278,7 +278,10 @@ namespace ObdaRia
                         catch { }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox(ex.Message, "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
+                }
 
             }
         }
