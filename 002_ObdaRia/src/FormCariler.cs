@@ -491,18 +491,21 @@ namespace ObdaRia
         public static int ShowBox(string text, bool Secmekicinac)
         {
             newCariHesaplar = new FormCariler();
+            if (newCariHesaplar.IsDisposed) return 0;
             if (text != "")
             {
                 newCariHesaplar.Text = text;
             }
             newCariHesaplar.buttonSecveKapat.Visible = true;
             newCariHesaplar.ShowDialog();
+            newCariHesaplar.Dispose();
             return RehberDonencariid;
 
         }
         public static int ShowBox(string text, bool Secmekicinac, string AramaKodu)
         {
             newCariHesaplar = new FormCariler();
+            if (newCariHesaplar.IsDisposed) return 0;
             if (text != "")
             {
                 newCariHesaplar.Text = text;
@@ -511,12 +514,14 @@ namespace ObdaRia
             newCariHesaplar.gelenaramaadi = "";
             newCariHesaplar.buttonSecveKapat.Visible = true;
             newCariHesaplar.ShowDialog();
+            newCariHesaplar.Dispose();
             return RehberDonencariid;
 
         }
         public static int ShowBoxAraAdi(string text, bool Secmekicinac, string AramaAdi)
         {
             newCariHesaplar = new FormCariler();
+            if (newCariHesaplar.IsDisposed) return 0;
             if (text != "")
             {
                 newCariHesaplar.Text = text;
@@ -525,6 +530,7 @@ namespace ObdaRia
             newCariHesaplar.gelenaramakodu = "";
             newCariHesaplar.buttonSecveKapat.Visible = true;
             newCariHesaplar.ShowDialog();
+            newCariHesaplar.Dispose();
             return RehberDonencariid;
 
         }
@@ -533,6 +539,7 @@ namespace ObdaRia
         public static int ShowBox(string text, bool Secmekicinac, bool bakiyelerigosterilmesin)
         {
             newCariHesaplar = new FormCariler();
+            if (newCariHesaplar.IsDisposed) return 0;
             if (text != "")
             {
                 newCariHesaplar.Text = text;
@@ -540,6 +547,7 @@ namespace ObdaRia
             newCariHesaplar.BakiyeGosterilmesin = bakiyelerigosterilmesin;
             newCariHesaplar.buttonSecveKapat.Visible = true;
             newCariHesaplar.ShowDialog();
+            newCariHesaplar.Dispose();
             return RehberDonencariid;
 
         }
