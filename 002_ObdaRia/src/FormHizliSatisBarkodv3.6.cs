@@ -25,6 +25,7 @@ namespace ObdaRia
                     try
                     {
                         using (var context = new ErpEntityLibrary.Erp_EntitiyEntities())
+                        using (var islem = context.Database.BeginTransaction())
                         {
                             ErpEntityLibrary.Belgeler sporder = null;
 
@@ -50,7 +51,7 @@ namespace ObdaRia
                                 return;
                             }
 
-                            cashline.Aciklama = "Perakende Nakit " + sporder.No + " Nolu Perakende Satış Fişi";
+                            cashline.Aciklama = "Perakende Nakit " + sporder?.No + " Nolu Perakende Satış Fişi";
                             cashline.Alacak = 0;
                             cashline.BankaHesapId = 0;
                             cashline.BelgeNo = "";
@@ -75,7 +76,7 @@ namespace ObdaRia
 
                             cashline.No = makbuzno;
                             cashline.Ozelkod = "Perakende Satış";
-                            cashline.PerakendeFisId = sporder.BelgeId;
+                            cashline.PerakendeFisId = sporder?.BelgeId ?? 0;
                             cashline.PlasiyerId = 0;
                             cashline.SirketKodu = FormMenu.SirketNo;
                             if (sporder != null)
@@ -88,10 +89,9 @@ namespace ObdaRia
                             }
                             cashline.Toplam = paraustu;
                             cashline.Turu = 1;
-                            if (sporder.CariId != null) { cashline.CariId = sporder.CariId; } else { cashline.CariId = 0; }
+                            if (sporder != null && sporder.CariId != null) { cashline.CariId = sporder.CariId; } else { cashline.CariId = 0; }
                             context.KasaFisleri.Add(cashline);
                             context.SaveChanges();
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.Kasa, 1);
 
                             if (sporder != null)
                             {
@@ -131,6 +131,9 @@ namespace ObdaRia
                                     cashline.CariId = 0;
                                     cashline.Turu = (int)Erp.KasaFisi_Turu.Kasa_Acilis_Kapanisi;
                                 }
+                                context.SaveChanges();
+                                islem.Commit();
+                                Erp.YeniKayitNumaraArtir(Erp.Modul.Kasa, 1);
 
                                 if (checkEditOtoFisYaz.Checked == true)
                                 {
@@ -180,6 +183,7 @@ namespace ObdaRia
                 try
                 {
                     using (var context = new ErpEntityLibrary.Erp_EntitiyEntities())
+                    using (var islem = context.Database.BeginTransaction())
                     {
                         ErpEntityLibrary.Belgeler sporder = null;
 
@@ -205,7 +209,7 @@ namespace ObdaRia
                             return;
                         }
 
-                        hareket_fisi.Aciklama = "Perakande Kredi Kartı Pos " + sporder.No + " Nolu Perakende Fişi";
+                        hareket_fisi.Aciklama = "Perakande Kredi Kartı Pos " + sporder?.No + " Nolu Perakende Fişi";
                         hareket_fisi.Durumu = 0;
                         hareket_fisi.No = makbuzno;
                         hareket_fisi.SirketKodu = FormMenu.SirketNo;
@@ -227,7 +231,6 @@ namespace ObdaRia
 
                         context.CariHareketFisleri.Add(hareket_fisi);
                         context.SaveChanges();
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, (int)Kutuphanem.Erp.Cari_Hareket_Turu.Tahsilat);
 
                         if (sporder != null)
                         {
@@ -292,6 +295,9 @@ namespace ObdaRia
                             }
                             cari_hareket.PerakendeFisId = sporder.BelgeId;
                             context.CariHareketleri.Add(cari_hareket);
+                            context.SaveChanges();
+                            islem.Commit();
+                            Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, (int)Kutuphanem.Erp.Cari_Hareket_Turu.Tahsilat);
 
                             if (checkEditOtoFisYaz.Checked == true)
                             {
