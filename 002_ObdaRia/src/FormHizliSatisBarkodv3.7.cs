@@ -73,6 +73,7 @@ namespace ObdaRia
 					}
 					catch
 					{
+						Kutuphanem.messageboxlarım.hata_mesaj("Geçersiz Miktar Girildi!", "Dikkat!");
 					}
 				}
 			}
@@ -104,6 +105,7 @@ namespace ObdaRia
 					}
 					catch
 					{
+						Kutuphanem.messageboxlarım.hata_mesaj("Geçersiz Miktar Girildi!", "Dikkat!");
 					}
 				}
 			}
