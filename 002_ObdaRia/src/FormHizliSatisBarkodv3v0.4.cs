@@ -26,6 +26,7 @@ namespace ObdaRia
                     try
                     {
                         using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                        using (var tx = db.Database.BeginTransaction())
                         {
                             Belgeler belge = null;
                             if (AktifPerakendeFis > 0)
@@ -45,7 +46,7 @@ namespace ObdaRia
                                 return;
                             }
 
-                            Fis.Aciklama = "Perakende Nakit " + belge.No + " Nolu Perakende Satış Fişi";
+                            Fis.Aciklama = "Perakende Nakit " + (belge != null ? belge.No : "") + " Nolu Perakende Satış Fişi";
                             Fis.Alacak = 0;
                             Fis.BankaHesapId = 0;
                             Fis.BelgeNo = "";
@@ -71,7 +72,7 @@ namespace ObdaRia
 
                             Fis.No = No;
                             Fis.Ozelkod = "Perakende Satış";
-                            Fis.PerakendeFisId = belge.BelgeId;
+                            Fis.PerakendeFisId = belge != null ? belge.BelgeId : 0;
                             Fis.PlasiyerId = 0;
                             Fis.SirketKodu = FormMenu.SirketNo;
                             if (belge != null)
@@ -86,7 +87,7 @@ namespace ObdaRia
                             Fis.Turu = 1;
 
 
-                            if (belge.CariId != null)
+                            if (belge != null && belge.CariId != null)
                             {
                                 Fis.CariId = belge.CariId;
                             }
@@ -99,7 +100,6 @@ namespace ObdaRia
                             db.KasaFisleri.Add(Fis);
 
                             db.SaveChanges();
-                            Erp.YeniKayitNumaraArtir(Erp.Modul.Kasa, (int)Erp.KasaFisleri_Turleri.Para_Alma);
 
                             if (belge != null)
                             {
@@ -141,6 +141,9 @@ namespace ObdaRia
                                     Fis.CariId = 0;
                                     Fis.Turu = (int)Erp.KasaFisleri_Turleri.Perakende_Satis_Fisi;
                                 }
+                                db.SaveChanges();
+                                tx.Commit();
+                                Erp.YeniKayitNumaraArtir(Erp.Modul.Kasa, (int)Erp.KasaFisleri_Turleri.Para_Alma);
                                 if (checkEditOtoFisYaz.Checked)
                                 {
                                     gelenfisid = belge.BelgeId;
@@ -190,6 +193,7 @@ namespace ObdaRia
                 try
                 {
                     using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                    using (var tx = db.Database.BeginTransaction())
                     {
                         Belgeler belge = null;
                         if (AktifPerakendeFis > 0)
@@ -209,7 +213,7 @@ namespace ObdaRia
                             return;
                         }
 
-                        Fis.Aciklama = "Perakande Kredi Kartı Pos " + belge.No + " Nolu Perakende Fişi";
+                        Fis.Aciklama = "Perakande Kredi Kartı Pos " + (belge != null ? belge.No : "") + " Nolu Perakende Fişi";
                         Fis.Durumu = 0;
                         Fis.No = No;
                         Fis.SirketKodu = FormMenu.SirketNo;
@@ -232,7 +236,6 @@ namespace ObdaRia
                         db.CariHareketFisleri.Add(Fis);
 
                         db.SaveChanges();
-                        Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, (int)Erp.HareketFisleri_Turleri.Kredi_kart_pos);
                         if (belge != null)
                         {
 
@@ -292,6 +295,9 @@ namespace ObdaRia
                             }
                             ch.PerakendeFisId = belge.BelgeId;
                             db.CariHareketleri.Add(ch);
+                            db.SaveChanges();
+                            tx.Commit();
+                            Erp.YeniKayitNumaraArtir(Erp.Modul.Cari, (int)Erp.HareketFisleri_Turleri.Kredi_kart_pos);
                             if (checkEditOtoFisYaz.Checked)
                             {
                                 gelenfisid = belge.BelgeId;
