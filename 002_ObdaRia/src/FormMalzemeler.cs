@@ -42,6 +42,7 @@ namespace ObdaRia
         private List<int> malzemeler;
         private bool GridLayoutKaydedilmeyecek;
         int resimid;
+        private Font kalinYaziTipi;
         private System.ComponentModel.IContainer components = null;
         private ImageList ımageList1;
         private ToolStripMenuItem yenileToolStripMenuItem;
@@ -378,6 +379,7 @@ namespace ObdaRia
             }
 
             newMalzemeler.ShowDialog();
+            newMalzemeler.Dispose();
             return RehberDonenMalzemeid;
         }
 
@@ -547,7 +549,11 @@ namespace ObdaRia
                     tablo.Columns.Add("ParentID", System.Type.GetType("System.Int32"));
                 }
 
-                tablo.Rows.Add(0, "TÜM ÜRÜNLER", 0);
+                DataRow kokSatir = tablo.NewRow();
+                kokSatir["ID"] = 0;
+                kokSatir["Adi"] = "TÜM ÜRÜNLER";
+                kokSatir["ParentID"] = 0;
+                tablo.Rows.Add(kokSatir);
 
                 treeListSinifAgaci.DataSource = tablo;
                 treeListSinifAgaci.FocusedNode = treeListSinifAgaci.GetNodeByVisibleIndex(0);
@@ -853,7 +859,11 @@ namespace ObdaRia
                         int maltur = Convert.ToInt32(view.GetRowCellValue(e.RowHandle, "Turu").ToString());
                         if (maltur == 5 || maltur == 6)
                         {
-                            e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                            if (kalinYaziTipi == null)
+                            {
+                                kalinYaziTipi = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size, FontStyle.Bold);
+                            }
+                            e.Appearance.Font = kalinYaziTipi;
 
                         }
                     }
@@ -1180,18 +1190,20 @@ namespace ObdaRia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId").ToString());
-                    Erp_EntitiyEntities eski3 = new Erp_EntitiyEntities();
-                    Malzeme sss = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
+                    using (Erp_EntitiyEntities eski3 = new Erp_EntitiyEntities())
+                    {
+                        Malzeme sss = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
 
-                    sss.Aktif = true;
-                    eski3.SaveChanges();
-                    Erp.LogEkle($"Malzeme Değiştirdi. Malzeme Adı : {sss.Adi}", $"Malzeme Değiştirdi. Kullanıma Aldı Malzeme Adı : {sss.Adi} Kodu{sss.Kodu}", 1, 0, sss.MalzemeId);
+                        sss.Aktif = true;
+                        eski3.SaveChanges();
+                        Erp.LogEkle($"Malzeme Değiştirdi. Malzeme Adı : {sss.Adi}", $"Malzeme Değiştirdi. Kullanıma Aldı Malzeme Adı : {sss.Adi} Kodu{sss.Kodu}", 1, 0, sss.MalzemeId);
+                    }
 
                     listele();
                 }
-                catch
+                catch (Exception hata)
                 {
-
+                    FormMesaj.ShowBox(hata.Message, "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -1208,20 +1220,20 @@ namespace ObdaRia
                 try
                 {
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId").ToString());
-                    Erp_EntitiyEntities eski3 = new Erp_EntitiyEntities();
-                    Malzeme sss = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
+                    using (Erp_EntitiyEntities eski3 = new Erp_EntitiyEntities())
+                    {
+                        Malzeme sss = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
 
-                    sss.Aktif = false;
+                        sss.Aktif = false;
 
-
-                    Erp.LogEkle($"Malzeme Değiştirdi. Malzeme Adı : {sss.Adi}", $"Malzeme Değiştirdi. Kullanım Dışına Aldı Malzeme Adı : {sss.Adi} Kodu{sss.Kodu}", 1, 0, sss.MalzemeId);
-
-                    eski3.SaveChanges();
+                        eski3.SaveChanges();
+                        Erp.LogEkle($"Malzeme Değiştirdi. Malzeme Adı : {sss.Adi}", $"Malzeme Değiştirdi. Kullanım Dışına Aldı Malzeme Adı : {sss.Adi} Kodu{sss.Kodu}", 1, 0, sss.MalzemeId);
+                    }
                     listele();
                 }
-                catch
+                catch (Exception hata)
                 {
-
+                    FormMesaj.ShowBox(hata.Message, "Hata oluştu ", 99, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -1233,6 +1245,12 @@ namespace ObdaRia
 
         private void gridViewliste_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
+            Image oncekiResim = pictureBoxUrunResmi.Image;
+            pictureBoxUrunResmi.Image = null;
+            if (oncekiResim != null)
+            {
+                oncekiResim.Dispose();
+            }
 
 
             using (Erp_EntitiyEntities eski = new Erp_EntitiyEntities())
@@ -1401,6 +1419,10 @@ namespace ObdaRia
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && kalinYaziTipi != null)
+            {
+                kalinYaziTipi.Dispose();
             }
             base.Dispose(disposing);
         }
