@@ -37,7 +37,7 @@ namespace ObdaRia
             FormOdemeAl.textEditTahsilEdilen.Text = "";
             FormOdemeAl.textEditToplam.Text = DovizTutar.ToString("N2");
             FormOdemeAl.AktifPerakendeFis = PerakendefisId;
-            FormOdemeAl.GelenKur = TryTutar / DovizTutar;
+            FormOdemeAl.GelenKur = DovizTutar != 0 ? TryTutar / DovizTutar : 1;
             FormOdemeAl.GelenTutar = tuttoyazilacak;
             FormOdemeAl.GelenTutarTry = tutarTRYtoyazilacak;
             FormOdemeAl.GelenDovizTuru = dovizturu;
@@ -506,6 +506,7 @@ namespace ObdaRia
                             yemekcek.Tutar = basrakam;
                             db.YemekCekleri.Add(yemekcek);
                             db.SaveChanges();
+                            Erp.YeniKayitNumaraArtir(Erp.Modul.Muhtelif, 1);
 
                             if (fis.CariId > 0)
                             {
@@ -534,6 +535,10 @@ namespace ObdaRia
                             }
 
                             db.SaveChanges();
+                        }
+                        else
+                        {
+                            return;
                         }
                     }
 
@@ -624,7 +629,7 @@ namespace ObdaRia
                             return;
                         }
                         
-                        clib.Aciklama = "Perakande Kredi Kartı Pos " + fis.No + " Nolu Perakende Fişi";
+                        clib.Aciklama = "Perakande Kredi Kartı Pos " + (fis != null ? fis.No : "") + " Nolu Perakende Fişi";
                         clib.Durumu = 0;
                         clib.No = no;
                         clib.SirketKodu = FormMenu.SirketNo;
@@ -671,7 +676,7 @@ namespace ObdaRia
                             ch.Tutar = basrakam * GelenKur;
                             ch.DovizTuru = GelenDovizTuru;
                             ch.DovizKuru = GelenKur;
-                            ch.DovizTutar = basrakam / GelenKur;
+                            ch.DovizTutar = basrakam;
                             ch.AcikTutar = ch.Alacak;
 
                             var kasapos = db.VisaPoslar.Where(kasam => kasam.Kodu == comboBoxPoslar.Text).FirstOrDefault();
@@ -810,7 +815,7 @@ namespace ObdaRia
                             return;
                         }
                         
-                        fiskasa.Aciklama = "Perakende Nakit " + fis.No + " Nolu Perakende Satış Fişi";
+                        fiskasa.Aciklama = "Perakende Nakit " + (fis != null ? fis.No : "") + " Nolu Perakende Satış Fişi";
                         fiskasa.Alacak = 0;
                         fiskasa.BankaHesapId = 0;
                         fiskasa.BelgeNo = "";
@@ -834,7 +839,7 @@ namespace ObdaRia
                         
                         fiskasa.No = no;
                         fiskasa.Ozelkod = "Perakende Satış";
-                        fiskasa.PerakendeFisId = fis.BelgeId;
+                        if (fis != null) fiskasa.PerakendeFisId = fis.BelgeId;
                         fiskasa.PlasiyerId = 0;
                         fiskasa.SirketKodu = FormMenu.SirketNo;
                         if (fis != null)
@@ -849,7 +854,7 @@ namespace ObdaRia
                         fiskasa.Toplam = odenenTutar;
                         fiskasa.Turu = 1;
 
-                        if (fis.CariId != null)
+                        if (fis != null && fis.CariId != null)
                         {
                             fiskasa.CariId = fis.CariId;
                         }
@@ -1006,6 +1011,12 @@ namespace ObdaRia
                             fis = db.Belgeler.Where(belge => belge.BelgeId == AktifPerakendeFis).FirstOrDefault();
                         }
 
+                        if (fis == null)
+                        {
+                            Kutuphanem.messageboxlarım.hata_mesaj("Perakende Fişi Bulunamadı!", "Dikkat!");
+                            return;
+                        }
+
                         if (fis.CariId == null | fis.CariId == 0)
                         {
                             fis.CariId = FormCariler.ShowBox("Cari Seç", true);
@@ -1041,6 +1052,7 @@ namespace ObdaRia
                             else
                             {
                                 Kutuphanem.messageboxlarım.hata_mesaj("Cari Seçim Hatası!", "Dikkat!");
+                                return;
                             }
 
                         }
@@ -1066,8 +1078,9 @@ namespace ObdaRia
                         textEditTahsilEdilen.Text = "";
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    string gg = FormMesaj.ShowBox("Cari Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
