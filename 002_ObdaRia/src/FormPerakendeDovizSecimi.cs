@@ -72,8 +72,10 @@ namespace ObdaRia
 
         public static int Sec()
         {
-            FormPerakendeDovizSecimi frm = new FormPerakendeDovizSecimi();
-            frm.ShowDialog();
+            using (FormPerakendeDovizSecimi frm = new FormPerakendeDovizSecimi())
+            {
+                frm.ShowDialog();
+            }
             return DovizTuru;
         }
     }
