@@ -224,10 +224,15 @@ namespace ObdaRia
                     try
                     {
 
-                        var _context = new Erp_EntitiyEntities();
+                        using (var _context = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             var belge = _context.Belgeler.Where(p => p.BelgeId == id).FirstOrDefault();
+                            if (belge == null)
+                            {
+                                listele();
+                                return;
+                            }
                             string cevap = FormMesaj.ShowBox(belge.No + " Numaralı " + Erp.Fatura_Turu_SozelGetir(belge.Turu.Value) + " Belgesi Silinecek (Bağlı Ödemelerde Silinecek) ? !", " Belge Silinecek Dikkat!", 9999, Color.Red, "Sil", "İptal");
                             if (cevap != "1")
                                 return;
@@ -465,10 +470,15 @@ namespace ObdaRia
                     try
                     {
 
-                        var _context = new Erp_EntitiyEntities();
+                        using (var _context = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             var belge = _context.Belgeler.Where(p => p.BelgeId == id).FirstOrDefault();
+                            if (belge == null)
+                            {
+                                listele();
+                                return;
+                            }
                             if (FormOdemeAl.Odemeal(belge.DovizGenelToplam.Value, belge.BelgeId, true, belge.DovizTuru.Value, belge.GenelToplam.Value))
                             {
                                 belge.PerakendeDurumu = 1;
@@ -501,10 +511,15 @@ namespace ObdaRia
                     try
                     {
 
-                        var _context = new Erp_EntitiyEntities();
+                        using (var _context = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             var belge = _context.Belgeler.Where(p => p.BelgeId == id).FirstOrDefault();
+                            if (belge == null)
+                            {
+                                listele();
+                                return;
+                            }
                             string cevap = FormMesaj.ShowBox(belge.No + " Numaralı " + Erp.Fatura_Turu_SozelGetir(belge.Turu.Value) + " Belgesi İptal Edilecek ? !", " Belge İptal Edilecek  Dikkat!", 9999, Color.Red,"İptal","Kapat");
                                 if (cevap != "1")
                                     return;
@@ -545,10 +560,15 @@ namespace ObdaRia
                     try
                     {
 
-                        var _context = new Erp_EntitiyEntities();
+                        using (var _context = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             var belge = _context.Belgeler.Where(p => p.BelgeId == id).FirstOrDefault();
+                            if (belge == null)
+                            {
+                                listele();
+                                return;
+                            }
                             string cevap = FormMesaj.ShowBox(belge.No + " Numaralı " + Erp.Fatura_Turu_SozelGetir(belge.Turu.Value) + " Belgesi İptal Edilecek ? !", " Belge İptal Edilecek  Dikkat!", 9999, Color.Red, "İptal", "Kapat");
                             if (cevap != "1")
                                 return;
@@ -647,10 +667,15 @@ namespace ObdaRia
                     try
                     {
 
-                        var _context = new Erp_EntitiyEntities();
+                        using (var _context = new Erp_EntitiyEntities())
                         if (id > 0)
                         {
                             var belge = _context.Belgeler.Where(p => p.BelgeId == id).FirstOrDefault();
+                            if (belge == null)
+                            {
+                                listele();
+                                return;
+                            }
                             string cevap = FormMesaj.ShowBox(belge.No + " Numaralı " + Erp.Fatura_Turu_SozelGetir(belge.Turu.Value) + " Belgesi Ödemesi Yeniden Girilecek Onaylıyoormusununz ? İşlemi Onaylarsanız Ödemeyi Tamamlamadan Kapatmayınız Dikkat! !", " Belge Ödemesi Silinecek Dikkat!", 9999, Color.Red, "Ödeme Düzelt","İptal");
                             if (cevap != "1")
                                 return;
