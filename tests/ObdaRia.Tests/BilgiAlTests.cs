@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
@@ -107,12 +108,17 @@ namespace ObdaRia.Tests
                     Assert.Equal("Zeynep Çelik", db.Plasiyer.Single(p => p.Kodu == "T02").Adi);
                     Assert.Equal(0, db.MarketHizliSatisButonlari.Count()); // butonlar yalnız önceden var olan ürünlere
                 }
+                using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                {
+                    db.MarketHizliSatisButonlari.Add(new MarketHizliSatisButonlari { ButonNo = 9, SirlketNo = "2" }); // başka şirketin butonu kalır
+                    db.SaveChanges();
+                }
                 using (FormBilgiAl form = new FormBilgiAl())
                     Assert.Null(BilgiAl(form));
                 using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 {
                     Assert.Equal(ilk, Sayilar(db));
-                    Assert.Equal(new[] { 1, 2 }, db.MarketHizliSatisButonlari.Select(b => b.ButonNo.Value).OrderBy(n => n).ToArray());
+                    Assert.Equal(new[] { 1, 2, 9 }, db.MarketHizliSatisButonlari.Select(b => b.ButonNo.Value).OrderBy(n => n).ToArray());
                 }
             }
             finally
@@ -128,9 +134,13 @@ namespace ObdaRia.Tests
             PortAyarla();
             using (FormBilgiAl form = new FormBilgiAl())
             {
-                // Malzeme adımı hatayı günlüğe yazar; sonraki adımın hatası işi durdurur.
-                Assert.IsType<EndpointNotFoundException>(BilgiAl(form));
+                // Malzeme adımı hatayı günlüğe yazar; sonraki adımın hatası işi durdurur ve başarı yerine hata gösterilir.
+                Exception hata = BilgiAl(form);
+                Assert.IsType<EndpointNotFoundException>(hata);
                 Assert.Contains(Gunluk(form), r => r.Konu == "Hata !" && r.Detay.Contains("EndpointNotFoundException"));
+                Surucu.Mesajlar.Clear();
+                Surucu.Sur<FormBilgiAl, object>(() => typeof(FormBilgiAl).GetMethod("backgroundWorkerBilgiAl_RunWorkerCompleted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new RunWorkerCompletedEventArgs(null, hata, false) }));
+                Assert.Equal(new[] { hata.Message }, Surucu.Mesajlar);
             }
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
                 Assert.Equal(0, db.Malzemeler.Count());

@@ -251,18 +251,25 @@ namespace ObdaRia.Tests
             {
                 db.CariBankaHesaplari.Add(new CariBankaHesaplari { CariId = a, BankaId = 1, BankaHesapNo = "9", BankaIban = "TR9", BankaSube = "S" });
                 db.CariSube.Add(new CariSube { CariId = a, Kodu = "S1", Adi = "Şube 1" });
+                Cari kayitli = db.Cariler.Find(a);
+                kayitli.EmailBform = "ahmet@firma.com"; // şirket türü ve rut günü boşken de yüklenir
+                kayitli.SevkGunu = 2;
                 db.SaveChanges();
             }
             FormCariler f = Cariler();
             Sec(f, a);
             FormCariYeni k = Kart(f, "düzenleToolStripMenuItem");
             Assert.Equal("Ahmet", Alan<TextEdit>(k, "textEditAdi").Text);
+            Assert.Equal("ahmet@firma.com", Alan<TextEdit>(k, "textEditEmailBform").Text);
+            Assert.Equal(2, Alan<ComboBoxEdit>(k, "comboBoxEditSevkGunu").SelectedIndex);
             Assert.Equal(1, Alan<GridControl>(k, "gridControlSubeListe").DataSource is System.Collections.IList l ? l.Count : -1);
             Assert.Contains(((DataTable)Alan<GridControl>(k, "gridControlBankaHesaplari").DataSource).Rows.Cast<DataRow>(), r => r["BankaHesapNo"].ToString() == "9");
             Alan<TextEdit>(k, "textEditAdi").Text = "Ahmet Bey";
             Alan<TextEdit>(k, "textEditVergiNo").Text = "1";
             Cevapla("1", () => Cagir(k, "simpleButtonKaydet_Click"));
             Assert.Equal("Ahmet Bey", Oku(a).Adi);
+            Assert.Equal("ahmet@firma.com", Oku(a).EmailBform);
+            Assert.Equal(2, Oku(a).SevkGunu);
         }
 
         [Fact]

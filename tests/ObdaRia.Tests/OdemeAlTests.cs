@@ -238,6 +238,8 @@ namespace ObdaRia.Tests
                 Assert.Equal(80m, cek.Borc);
                 Assert.Equal(turId, cek.YemekCekTurId);
                 Assert.Equal(id, cek.PerakendeFisId);
+                Assert.Equal("YC000001", cek.No);
+                Assert.Equal(2, db.NumaraSablonu.Single(n => n.ModulNo == 17).No); // sonraki çek yeni numarayı alır
                 CariHareketleri hareket = db.CariHareketleri.Single();
                 Assert.Equal(17, (int)hareket.HareketModul);
                 Assert.Equal(80m, hareket.Alacak);
@@ -257,6 +259,29 @@ namespace ObdaRia.Tests
                 Assert.Equal(27, (int)hareket.Turu);
                 Assert.Equal(3, (int)hareket.HareketModul);
                 Assert.Equal(100m, hareket.Borc);
+            }
+        }
+
+        [Fact]
+        public void CariSecimiIptalEdilirseOdenmediDoner()
+        {
+            Surucu.SecilecekCari = 0;
+            Assert.False(Ode(Surucu.Belge(100), 100, f => Surucu.Tikla(f, "simpleButtonTumu", "simpleButtonCari")));
+            Assert.Contains("Cari Seçim Hatası!", Surucu.Mesajlar);
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                Assert.Empty(db.CariHareketleri);
+        }
+
+        [Fact]
+        public void DovizliKartOdemesiDovizTutariniSaklar()
+        {
+            int id = Surucu.Belge(10);
+            Assert.True(Surucu.Sur<FormOdemeAl, bool>(() => FormOdemeAl.Odemeal(10, id, true, 2, 300), f => Surucu.Tikla(f, "simpleButtonKredikarti")));
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+            {
+                CariHareketleri hareket = db.CariHareketleri.Single();
+                Assert.Equal(300m, hareket.Tutar);
+                Assert.Equal(10m, hareket.DovizTutar);
             }
         }
     }
