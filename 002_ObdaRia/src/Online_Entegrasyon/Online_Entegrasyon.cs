@@ -1,4 +1,4 @@
 namespace ObdaRia.Online_Entegrasyon
 {
-    // FormCariYeni.3.cs bu isim alanını yalnızca using satırında anar.
+    // FormCariYeni.Yukle.cs bu isim alanını yalnızca using satırında anar.
 }

@@ -1,4 +1,4 @@
 namespace ObdaRia.Raporlar
 {
-    // FormCariYeni.5.cs bu isim alanını yalnızca using satırında anar.
+    // FormCariYeni.Risk.cs bu isim alanını yalnızca using satırında anar.
 }
