@@ -57,7 +57,7 @@ namespace ObdaRia
                             var CariKoduKontrol = context.Cariler.Where(h => h.Kodu == textEditKodu.Text && h.SirketKodu == FormMenu.SirketNo && h.CariId != gelenid);
                             if (CariKoduKontrol.Count() != 0)
                             {
-                                string cevap_stringx2 = FormMesaj.ShowBox(textEditKodu.Text + " Cari Hesap Kodu Zaten Başka Bir Kartta Kullanılmış.\n" +
+                                FormMesaj.ShowBox(textEditKodu.Text + " Cari Hesap Kodu Zaten Başka Bir Kartta Kullanılmış.\n" +
                                                               "Lütfen Kodunu Değiştirerek Tekrar Deneyiniz.!", "Bu Kodlu Kayıtlı Bir Cari Hesap Var!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
 
                                 this.ActiveControl = textEditKodu; textEditKodu.Focus();
@@ -80,7 +80,7 @@ namespace ObdaRia
                         if (CariKoduKontrol.Count() != 0)
                         {
 
-                            string cevap_stringx2 = FormMesaj.ShowBox(textEditKodu.Text + " Cari Hesap Kodu Zaten Başka Bir Kartta Kullanılmış.\n" +
+                            FormMesaj.ShowBox(textEditKodu.Text + " Cari Hesap Kodu Zaten Başka Bir Kartta Kullanılmış.\n" +
                                                               "Lütfen Kodunu Değiştirerek Tekrar Deneyiniz.!", "Bu Kodlu Kayıtlı Bir Cari Hesap Var!.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
 
                             this.ActiveControl = textEditKodu; textEditKodu.Focus();
@@ -654,7 +654,7 @@ namespace ObdaRia
             }
             catch (Exception ex)
             {
-                string cevap_stringx = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString(), "Hata Oluştu", 100, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 return 0;
             }
         }
@@ -667,7 +667,7 @@ namespace ObdaRia
         {
             if (textEditKodu.Text == "")
             {
-                string cevap_stringx = FormMesaj.ShowBox("cari Hesap Kodu Boş Olamaz", "Boş Alanlar Var.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("cari Hesap Kodu Boş Olamaz", "Boş Alanlar Var.", 5, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 this.ActiveControl = textEditKodu;
                 textEditKodu.Focus();
             }

@@ -567,7 +567,7 @@ namespace ObdaRia
             {
                 // Reports any failure above with the account id and the full exception text; the
                 // form still opens with whatever was loaded before the failure.
-                string gelen = FormMesaj.ShowBox("Cari Okumada Hata Oluştu!(" + gelenid + ") Hata Detayı :" + hata.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
+                FormMesaj.ShowBox("Cari Okumada Hata Oluştu!(" + gelenid + ") Hata Detayı :" + hata.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
             }
         }
     

@@ -245,13 +245,13 @@ namespace ObdaRia
                                 }
                                 else
                                 {
-                                    string s = FormMesaj.ShowBox("Cari Hesap " + harec.Count().ToString() + " Adet Hareket Görmüş Silinemez!", "Cari Hesap Hareket Görmüş!", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    FormMesaj.ShowBox("Cari Hesap " + harec.Count().ToString() + " Adet Hareket Görmüş Silinemez!", "Cari Hesap Hareket Görmüş!", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
                             }
                             else
                             {
-                                string s = FormMesaj.ShowBox("Cari Hesap Aktif Silinemez!Lütfen Aktif Değil Yapınız.", "Cari Hesap Aktif", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                                FormMesaj.ShowBox("Cari Hesap Aktif Silinemez!Lütfen Aktif Değil Yapınız.", "Cari Hesap Aktif", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                                 return;
                             }
                             
@@ -259,13 +259,13 @@ namespace ObdaRia
                     }
                     catch (Exception ex)
                     {
-                        string s = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                        FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
 
                     }
                 }
                 catch (Exception ex)
                 {
-                    string s = FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.ToString() + "\n" + ex.InnerException?.ToString() + "\n" + ex.StackTrace, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
 
                 }
             }

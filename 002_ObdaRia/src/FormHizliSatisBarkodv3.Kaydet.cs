@@ -34,7 +34,7 @@ namespace ObdaRia
                         var count = context1.Belgeler.Where(h => h.No == textBoxSiparisNo.Text && h.Turu == 7).Count();
                         if (count != 0)
                         {
-                            string No = FormMesaj.ShowBox(textBoxSiparisNo.Text + " Numaralı Kayıtlı Bir Belge Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Belge Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                            FormMesaj.ShowBox(textBoxSiparisNo.Text + " Numaralı Kayıtlı Bir Belge Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Belge Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
 
                             ActiveControl = textBoxSiparisNo;
                             textBoxSiparisNo.Focus();

@@ -47,7 +47,7 @@ namespace ObdaRia
 
                             if (vMakbuzvarmi.Count() != 0)
                             {
-                                var c = FormMesaj.ShowBox(makbuzno + " Numaralı Kayıtlı Bir Kasa Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Kasa Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                                FormMesaj.ShowBox(makbuzno + " Numaralı Kayıtlı Bir Kasa Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Kasa Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                                 return;
                             }
 
@@ -166,7 +166,7 @@ namespace ObdaRia
                     }
                     catch (System.Exception ex)
                     {
-                        var fkjfh2 = FormMesaj.ShowBox("Nakit Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
+                        FormMesaj.ShowBox("Nakit Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
                     }
                 }
             }
@@ -205,7 +205,7 @@ namespace ObdaRia
 
                         if (vMakbuzvarmi.Count() != 0)
                         {
-                            var c = FormMesaj.ShowBox(makbuzno + " Numaralı Kayıtlı Bir Kredi Kartı Pos Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Kredi Kartı Pos Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                            FormMesaj.ShowBox(makbuzno + " Numaralı Kayıtlı Bir Kredi Kartı Pos Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Kredi Kartı Pos Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                             return;
                         }
 
@@ -331,7 +331,7 @@ namespace ObdaRia
                 }
                 catch (System.Exception ex)
                 {
-                    var fkjfh2 = FormMesaj.ShowBox("Kredi Kartı Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
+                    FormMesaj.ShowBox("Kredi Kartı Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, System.Drawing.Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }

@@ -564,7 +564,7 @@ namespace ObdaRia
                 }
                 catch (Exception ex)
                 {
-                    string gg = FormMesaj.ShowBox("Yemek Çeki Tahsilatında Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
+                    FormMesaj.ShowBox("Yemek Çeki Tahsilatında Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -625,7 +625,7 @@ namespace ObdaRia
                         var fisvarmi = db.CariHareketFisleri.Where(h => h.No == no && h.Turu == 2 && h.SirketKodu == FormMenu.SirketNo);
                         if (fisvarmi.Count() != 0)
                         {
-                            string fisvarmimesaj = FormMesaj.ShowBox(no + " Numaralı Kayıtlı Bir Kredi Kartı Pos Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Kredi Kartı Pos Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                            FormMesaj.ShowBox(no + " Numaralı Kayıtlı Bir Kredi Kartı Pos Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Kredi Kartı Pos Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                             return;
                         }
                         
@@ -748,7 +748,7 @@ namespace ObdaRia
                 }
                 catch (Exception ex)
                 {
-                    string gg = FormMesaj.ShowBox("Kredi Kartı Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
+                    FormMesaj.ShowBox("Kredi Kartı Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
@@ -811,7 +811,7 @@ namespace ObdaRia
                         var fisvarmi = db.KasaFisleri.Where(h => h.No == no && h.Turu == 1 && h.SirketKodu == FormMenu.SirketNo);
                         if (fisvarmi.Count() != 0)
                         {
-                            string fisvarmimesaj = FormMesaj.ShowBox(no + " Numaralı Kayıtlı Bir Kasa Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Kasa Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
+                            FormMesaj.ShowBox(no + " Numaralı Kayıtlı Bir Kasa Fişi Var.\nLütfen Numarasını Değiştirerek Tekrar Deneyiniz.!", "Bu Numaralı Kayıtlı Bir Kasa Fişi Var!.", 5, Color.Red, FormMesaj.MesajTuru.Hata);
                             return;
                         }
                         
@@ -941,7 +941,7 @@ namespace ObdaRia
                 }
                 catch (Exception ex)
                 {
-                    string gg = FormMesaj.ShowBox("Nakit Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
+                    FormMesaj.ShowBox("Nakit Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
 
@@ -1080,7 +1080,7 @@ namespace ObdaRia
                 }
                 catch (Exception ex)
                 {
-                    string gg = FormMesaj.ShowBox("Cari Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
+                    FormMesaj.ShowBox("Cari Tahsilatta Hata Oluştu! Hata Detayı :" + ex.ToString(), "Hata.", 3, Color.Red, FormMesaj.MesajTuru.Hata);
                 }
             }
         }
