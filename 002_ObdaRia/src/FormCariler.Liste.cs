@@ -92,10 +92,10 @@ namespace ObdaRia
                 
             }
             
-            EmptyDelegate yeniThread = new EmptyDelegate(anw);
+            EmptyDelegate yukleme = new EmptyDelegate(CarileriYukle);
             try
             {
-                this.Invoke(yeniThread);
+                this.Invoke(yukleme);
 
             }
             catch (Exception ex)
@@ -212,8 +212,8 @@ namespace ObdaRia
                             if (c.Aktif == false)
                             {
 
-                                var harec = db.CariHareketleri.Where(h => h.CariId == id);
-                                if (harec.Count() == 0)
+                                var hareketler = db.CariHareketleri.Where(h => h.CariId == id);
+                                if (hareketler.Count() == 0)
                                 {
                                     string ss = FormMesaj.ShowBox(c.Kodu + " Kodlu " + c.Adi + " İsimli Cari Hesap Kartı Silinsinmi?", "Dikkat ?", 100, Color.Red, "Sil", "İptal", FormMesaj.MesajTuru.Soru);
                                     if (ss == "1")
@@ -224,8 +224,8 @@ namespace ObdaRia
                                             db.CariResimleri.Remove(cr);
                                         }
 
-                                        var cdbrey = db.CariDokumanBelge.Where(bl => bl.CariId == c.CariId);
-                                        foreach (CariDokumanBelge w in cdbrey)
+                                        var belgeler = db.CariDokumanBelge.Where(bl => bl.CariId == c.CariId);
+                                        foreach (CariDokumanBelge w in belgeler)
                                         {
                                             db.Entry(w).State = System.Data.Entity.EntityState.Deleted;
                                         }
@@ -245,7 +245,7 @@ namespace ObdaRia
                                 }
                                 else
                                 {
-                                    FormMesaj.ShowBox("Cari Hesap " + harec.Count().ToString() + " Adet Hareket Görmüş Silinemez!", "Cari Hesap Hareket Görmüş!", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                                    FormMesaj.ShowBox("Cari Hesap " + hareketler.Count().ToString() + " Adet Hareket Görmüş Silinemez!", "Cari Hesap Hareket Görmüş!", 100, Color.Red, FormMesaj.MesajTuru.Hata);
                                     return;
                                 }
                             }

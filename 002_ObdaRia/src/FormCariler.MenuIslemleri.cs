@@ -354,7 +354,7 @@ namespace ObdaRia
         private delegate void EmptyDelegate();
 
         // Şirketin carileri; bakiyeler CariHareketleri'nden (Borc - Alacak), döviz bakiyeleri DovizTutar'dan
-        private void anw()
+        private void CarileriYukle()
         {
             ilkzaman = DateTime.Now;
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())

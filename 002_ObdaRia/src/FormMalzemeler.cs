@@ -272,22 +272,22 @@ namespace ObdaRia
                             MemoryStream stream = new MemoryStream();
                             gridViewliste.SaveLayoutToStream(stream, gridres);
 
-                            KullaniciRehberGorunum boy = eski.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name + HizmetEki && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).FirstOrDefault();
-                            if (boy != null)
+                            KullaniciRehberGorunum gorunum = eski.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name + HizmetEki && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).FirstOrDefault();
+                            if (gorunum != null)
                             {
-                                boy.LayoutStream = stream.ToArray();
+                                gorunum.LayoutStream = stream.ToArray();
 
                             }
                             else
                             {
-                                boy = new KullaniciRehberGorunum();
-                                boy.LayoutStream = stream.ToArray();
-                                boy.KullaniciId = FormMenu.AktifKullanici.ID;
-                                boy.GridName = GridNameYeni;
-                                boy.FormName = this.Name + HizmetEki;
-                                boy.Versiyon = FormMenu.ProgramVersiyonu;
+                                gorunum = new KullaniciRehberGorunum();
+                                gorunum.LayoutStream = stream.ToArray();
+                                gorunum.KullaniciId = FormMenu.AktifKullanici.ID;
+                                gorunum.GridName = GridNameYeni;
+                                gorunum.FormName = this.Name + HizmetEki;
+                                gorunum.Versiyon = FormMenu.ProgramVersiyonu;
 
-                                eski.KullaniciRehberGorunum.Add(boy);
+                                eski.KullaniciRehberGorunum.Add(gorunum);
 
                             }
 
@@ -308,10 +308,10 @@ namespace ObdaRia
                 {
                     if (FormMenu.FormRehberGorunumleriniSqldeSakla)
                     {
-                        KullaniciRehberGorunum boy = eski.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name + HizmetEki && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).FirstOrDefault();
-                        if (boy != null)
+                        KullaniciRehberGorunum gorunum = eski.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name + HizmetEki && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).FirstOrDefault();
+                        if (gorunum != null)
                         {
-                            MemoryStream stream = new MemoryStream(boy.LayoutStream);
+                            MemoryStream stream = new MemoryStream(gorunum.LayoutStream);
                             gridViewliste.RestoreLayoutFromStream(stream, gridres);
 
                         }
@@ -1102,10 +1102,10 @@ namespace ObdaRia
                         string GridNameYeni = gridControlListe.Name + performansekt; // gridviewliste.name değişmiyor o zaman
 
 
-                        KullaniciRehberGorunum boy = eski.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name + HizmetEki && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
-                        if (boy != null)
+                        KullaniciRehberGorunum gorunum = eski.KullaniciRehberGorunum.Where(kayit => kayit.FormName == this.Name + HizmetEki && kayit.GridName == GridNameYeni && kayit.KullaniciId == FormMenu.AktifKullanici.ID).OrderByDescending(kayit => kayit.Id).FirstOrDefault();
+                        if (gorunum != null)
                         {
-                            eski.KullaniciRehberGorunum.Remove(boy);
+                            eski.KullaniciRehberGorunum.Remove(gorunum);
 
                         }
 
@@ -1192,11 +1192,11 @@ namespace ObdaRia
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId").ToString());
                     using (Erp_EntitiyEntities eski3 = new Erp_EntitiyEntities())
                     {
-                        Malzeme sss = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
+                        Malzeme malzeme = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
 
-                        sss.Aktif = true;
+                        malzeme.Aktif = true;
                         eski3.SaveChanges();
-                        Erp.LogEkle($"Malzeme Değiştirdi. Malzeme Adı : {sss.Adi}", $"Malzeme Değiştirdi. Kullanıma Aldı Malzeme Adı : {sss.Adi} Kodu{sss.Kodu}", 1, 0, sss.MalzemeId);
+                        Erp.LogEkle($"Malzeme Değiştirdi. Malzeme Adı : {malzeme.Adi}", $"Malzeme Değiştirdi. Kullanıma Aldı Malzeme Adı : {malzeme.Adi} Kodu{malzeme.Kodu}", 1, 0, malzeme.MalzemeId);
                     }
 
                     listele();
@@ -1222,12 +1222,12 @@ namespace ObdaRia
                     int id = Convert.ToInt32(gridViewliste.GetRowCellValue(gridViewliste.FocusedRowHandle, "MalzemeId").ToString());
                     using (Erp_EntitiyEntities eski3 = new Erp_EntitiyEntities())
                     {
-                        Malzeme sss = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
+                        Malzeme malzeme = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
 
-                        sss.Aktif = false;
+                        malzeme.Aktif = false;
 
                         eski3.SaveChanges();
-                        Erp.LogEkle($"Malzeme Değiştirdi. Malzeme Adı : {sss.Adi}", $"Malzeme Değiştirdi. Kullanım Dışına Aldı Malzeme Adı : {sss.Adi} Kodu{sss.Kodu}", 1, 0, sss.MalzemeId);
+                        Erp.LogEkle($"Malzeme Değiştirdi. Malzeme Adı : {malzeme.Adi}", $"Malzeme Değiştirdi. Kullanım Dışına Aldı Malzeme Adı : {malzeme.Adi} Kodu{malzeme.Kodu}", 1, 0, malzeme.MalzemeId);
                     }
                     listele();
                 }
@@ -1303,7 +1303,7 @@ namespace ObdaRia
                 Erp_EntitiyEntities eski3 = new Erp_EntitiyEntities();
                 if (id > 0)
                 {
-                    Malzeme sss = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
+                    Malzeme malzeme = eski3.Malzemeler.Where(p => p.MalzemeId == id).FirstOrDefault();
 
                 }
             }
@@ -1358,7 +1358,7 @@ namespace ObdaRia
                 using (Erp_EntitiyEntities eski = new Erp_EntitiyEntities())
                 {
                     string rehberadi = comboBoxEditOzelRehber.Text;
-                    OzelRehber boy = eski.OzelRehber.Where(r => r.SirketKodu == FormMenu.SirketNo && r.RehberAdi == rehberadi).FirstOrDefault();
+                    OzelRehber gorunum = eski.OzelRehber.Where(r => r.SirketKodu == FormMenu.SirketNo && r.RehberAdi == rehberadi).FirstOrDefault();
                 }
             }
         }

@@ -277,10 +277,10 @@ namespace ObdaRia
                             {
                                 Erp.OzelHesapBaglantiSil(cariharfatura.ID);
                                 _context.CariHareketleri.Remove(cariharfatura);
-                                var atlantı = _context.OdemeHareketleri.Where(p => p.CariHareketId == cariharfatura.ID).FirstOrDefault();
-                                if (atlantı != null)
+                                var odemeHareketi = _context.OdemeHareketleri.Where(p => p.CariHareketId == cariharfatura.ID).FirstOrDefault();
+                                if (odemeHareketi != null)
                                 {
-                                    _context.OdemeHareketleri.Remove(atlantı);
+                                    _context.OdemeHareketleri.Remove(odemeHareketi);
                                 }
                             }
                             _context.Belgeler.Remove(belge);
