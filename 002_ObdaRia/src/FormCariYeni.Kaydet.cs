@@ -594,15 +594,15 @@ namespace ObdaRia
                             {
                                 ErpEntityLibrary.CariBankaHesaplari AddBankaHesabi = new ErpEntityLibrary.CariBankaHesaplari();
 
-                                AddBankaHesabi.BankaId = Convert.ToInt32(BankaId);
+                                AddBankaHesabi.BankaId = BankaId;
                                 if (BankaEntity != null)
                                 {
                                     AddBankaHesabi.BankaAdi = BankaEntity.Adi;
                                 }
-                                AddBankaHesabi.CariId = Convert.ToInt32(CariKayit.CariId);
-                                AddBankaHesabi.BankaHesapNo = BankaHesapNo.ToString();
-                                AddBankaHesabi.BankaIban = BankasIban.ToString();
-                                AddBankaHesabi.BankaSube = BankaSube.ToString();
+                                AddBankaHesabi.CariId = CariKayit.CariId;
+                                AddBankaHesabi.BankaHesapNo = BankaHesapNo;
+                                AddBankaHesabi.BankaIban = BankasIban;
+                                AddBankaHesabi.BankaSube = BankaSube;
                                 context.CariBankaHesaplari.Add(AddBankaHesabi);
                             }
                             else
@@ -611,15 +611,15 @@ namespace ObdaRia
                                 // grid must hold it as an int.
                                 int id = (int)gridViewBankaHesaplari.GetRowCellValue(i, "Id");
                                 ErpEntityLibrary.CariBankaHesaplari BankaEntityKayit = context.CariBankaHesaplari.Where(p => p.Id == id).FirstOrDefault();
-                                BankaEntityKayit.BankaId = Convert.ToInt32(BankaId);
+                                BankaEntityKayit.BankaId = BankaId;
                                 if (BankaEntity != null)
                                 {
                                     BankaEntityKayit.BankaAdi = BankaEntity.Adi;
                                 }
-                                BankaEntityKayit.CariId = Convert.ToInt32(CariKayit.CariId);
-                                BankaEntityKayit.BankaHesapNo = BankaHesapNo.ToString();
-                                BankaEntityKayit.BankaIban = BankasIban.ToString();
-                                BankaEntityKayit.BankaSube = BankaSube.ToString();
+                                BankaEntityKayit.CariId = CariKayit.CariId;
+                                BankaEntityKayit.BankaHesapNo = BankaHesapNo;
+                                BankaEntityKayit.BankaIban = BankasIban;
+                                BankaEntityKayit.BankaSube = BankaSube;
 
 
                             }
@@ -638,7 +638,7 @@ namespace ObdaRia
                         var EntityDokumanBelge = context.CariDokumanBelge.Where(f => f.CariId == gelenid && f.KullaniciId == FormMenu.AktifKullanici.ID);
                         foreach (var EntityDokumanKayit in EntityDokumanBelge)
                         {
-                            EntityDokumanKayit.CariId = Convert.ToInt32(CariKayit.CariId);
+                            EntityDokumanKayit.CariId = CariKayit.CariId;
                         }
                         context.SaveChanges();
                     }
