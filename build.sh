@@ -12,8 +12,8 @@ if [ -n "$need" ]; then
 fi
 dotnet build ObdaRia.sln -nologo -v q
 [ "$1" = "--no-test" ] && exit 0
-001_ErpEntityLibrary/db/db.sh start
-trap '001_ErpEntityLibrary/db/db.sh stop' EXIT
+ErpEntityLibrary/db/db.sh start
+trap 'ErpEntityLibrary/db/db.sh stop' EXIT
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export LANG=tr_TR.UTF-8 MONO_IOMAP=all
 set +e

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (Utils, LookAndFeel, Data), which no registry here serves.
-// Written from the calls in 002_ObdaRia/src; option and appearance classes are plain property holders.
+// Written from the calls in ObdaRia/src; option and appearance classes are plain property holders.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraBars, which no registry here serves.
-// Written from the calls in 002_ObdaRia/src.
+// Written from the calls in ObdaRia/src.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraEditors, which no registry here serves.
-// Written from the calls in 002_ObdaRia/src: editors derive from their Windows Forms counterparts.
+// Written from the calls in ObdaRia/src: editors derive from their Windows Forms counterparts.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

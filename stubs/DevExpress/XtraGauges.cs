@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraGauges, which no registry here serves.
-// Written from the calls in 002_ObdaRia/src: plain holders, nothing is drawn.
+// Written from the calls in ObdaRia/src: plain holders, nothing is drawn.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraGrid, which no registry here serves.
-// Written from the calls in 002_ObdaRia/src. GridControl shows the rows of its DataSource through its
+// Written from the calls in ObdaRia/src. GridControl shows the rows of its DataSource through its
 // MainView: a GridView draws them in a DataGridView (virtual mode) under a row of auto-filter boxes,
 // a WinExplorerView draws them as tiles. Row handles index the current filtered rows.
 using System;

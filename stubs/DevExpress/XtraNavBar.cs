@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraNavBar, which no registry here serves.
-// Written from the calls in 002_ObdaRia/src: groups are shown as captions with their items as links.
+// Written from the calls in ObdaRia/src: groups are shown as captions with their items as links.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

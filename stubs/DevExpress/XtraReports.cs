@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraReports and XtraPrinting, which no registry here serves.
-// Written from the calls in 002_ObdaRia/src: a report prints by writing its data as text to a file
+// Written from the calls in ObdaRia/src: a report prints by writing its data as text to a file
 // in the folder named by the appSetting "YazdirmaKlasoru".
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraTreeList, which no registry here serves.
-// Written from the calls in 002_ObdaRia/src: a TreeView showing the ID/ParentID rows of the DataSource.
+// Written from the calls in ObdaRia/src: a TreeView showing the ID/ParentID rows of the DataSource.
 using System;
 using System.Collections;
 using System.Collections.Generic;

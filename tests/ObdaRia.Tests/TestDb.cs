@@ -19,9 +19,9 @@ namespace ObdaRia.Tests
         public static string Yeni([CallerFilePath] string dosya = "")
         {
             string kok = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(kok, "001_ErpEntityLibrary", "db", "db.sh")))
+            while (!File.Exists(Path.Combine(kok, "ErpEntityLibrary", "db", "db.sh")))
                 kok = Path.GetDirectoryName(kok.TrimEnd(Path.DirectorySeparatorChar)) ?? throw new Exception("db.sh bulunamadı");
-            string betik = Path.Combine(kok, "001_ErpEntityLibrary", "db", "db.sh");
+            string betik = Path.Combine(kok, "ErpEntityLibrary", "db", "db.sh");
             string ad = "test_" + Path.GetFileNameWithoutExtension(dosya.Replace('\\', '/')) + "_" + (++sayac);
             Calistir(betik, "start");
             Calistir(betik, "load " + ad);
