@@ -92,15 +92,26 @@ namespace ObdaRia
                 
             }
             
-            EmptyDelegate yukleme = new EmptyDelegate(CarileriYukle);
+            // A loading error is shown on the form's own thread; Invoke fails only when the list was
+            // closed before its rows arrived, and that is ignored.
+            EmptyDelegate yukleme = delegate
+            {
+                try
+                {
+                    CarileriYukle();
+                }
+                catch (Exception ex)
+                {
+                    FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
+                }
+            };
             try
             {
                 this.Invoke(yukleme);
 
             }
-            catch (Exception ex)
+            catch
             {
-                FormMesaj.ShowBox("Hata Oluştu :" + ex.Message, "Hata Oluştu", 100, Color.Red, FormMesaj.MesajTuru.Hata);
               
             }
             try
