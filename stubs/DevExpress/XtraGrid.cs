@@ -74,13 +74,11 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
-		// Set or refreshed from a worker thread (FormBilgiAl's log), the rows are read again on the control's own thread.
 		public object DataSource
 		{
 			get => dataSource;
 			set
 			{
-				if (InvokeRequired) { Invoke(new Action(() => DataSource = value)); return; }
 				dataSource = value;
 				if (mainView == null) MainView = new GridView(); else mainView.VeriYenile();
 			}
@@ -88,7 +86,7 @@ namespace DevExpress.XtraGrid
 
 		public void RefreshDataSource()
 		{
-			if (InvokeRequired) Invoke(new Action(RefreshDataSource)); else mainView?.VeriYenile();
+			mainView?.VeriYenile();
 		}
 
 		public void ExportToXlsx(string filePath) => File.WriteAllText(filePath, Metin(), Encoding.UTF8);
