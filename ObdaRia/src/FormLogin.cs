@@ -123,7 +123,7 @@ namespace ObdaRia
 				try
 				{
 					FormMenu.TartiliUrunBaslangicBarkodu = "27";
-					FormMenu.TartiliUrunBaslangicBarkodu = ConfigurationSettings.AppSettings["TartiliUrunBaslangicBarkodu"] ?? "27";
+					FormMenu.TartiliUrunBaslangicBarkodu = ConfigurationSettings.AppSettings["TartiliUrunBaslangicBarkodu"] ?? FormMenu.TartiliUrunBaslangicBarkodu;
 				}
 				catch
 				{
