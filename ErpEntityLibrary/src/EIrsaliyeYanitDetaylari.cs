@@ -11,7 +11,7 @@ namespace ErpEntityLibrary
         public string ItemName { get; set; }
         public decimal? ShortQuantity { get; set; }
         public decimal? OversupplyQuantity { get; set; }
-        public decimal? Note { get; set; }
+        public string Note { get; set; }
         public string SirketKodu { get; set; }
         public string Aciklama { get; set; }
     }
