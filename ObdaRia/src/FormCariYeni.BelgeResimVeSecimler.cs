@@ -397,10 +397,9 @@ namespace ObdaRia
             DevExpress.XtraEditors.Camera.TakePictureDialog takePictureDialog = new DevExpress.XtraEditors.Camera.TakePictureDialog();
             // Requests the 1600x1200 resolution mode.
             takePictureDialog.ResolutionMode = DevExpress.XtraEditors.Camera.ResolutionMode.TakePicture_1600x1200__Highest_quality__Resources_ultra_intensive_;
-            takePictureDialog.ShowDialog();
-            // The dialog result is not checked, and the dialog's Image property is copied as it
-            // is.
-            pictureBox1.Image = takePictureDialog.Image;
+            // A cancelled dialog leaves the current picture in place.
+            if (takePictureDialog.ShowDialog() == DialogResult.OK)
+                pictureBox1.Image = takePictureDialog.Image;
 
         }
 
@@ -457,8 +456,8 @@ namespace ObdaRia
             // Same camera flow as simpleButton1_Click, but it targets pictureBox2.
             DevExpress.XtraEditors.Camera.TakePictureDialog takePictureDialog = new DevExpress.XtraEditors.Camera.TakePictureDialog();
             takePictureDialog.ResolutionMode = DevExpress.XtraEditors.Camera.ResolutionMode.TakePicture_1600x1200__Highest_quality__Resources_ultra_intensive_;
-            takePictureDialog.ShowDialog();
-            pictureBox2.Image = takePictureDialog.Image;
+            if (takePictureDialog.ShowDialog() == DialogResult.OK)
+                pictureBox2.Image = takePictureDialog.Image;
 
         }
 
@@ -623,14 +622,12 @@ namespace ObdaRia
                         // If the ID cell is null, ToString throws and the outer catch ends the
                         // handler quietly.
                         id = Convert.ToInt32(this.winExplorerView1.GetRowCellValue(this.winExplorerView1.FocusedRowHandle, "ID").ToString());
-                        CariHesapGaleriResimleri sec = k.CariHesapGaleriResimleri.Where(b => b.AnaResim==true && b.CariId== gelenid).FirstOrDefault();
+                        CariHesapGaleriResimleri sec = k.CariHesapGaleriResimleri.Where(b => b.AnaResim==true && b.CariId== gelenid && b.ID == id).FirstOrDefault();
                         if (sec != null)
                         {
-                            // The account's current main flag is cleared in the context, but it
-                            // reaches the database only through the SaveChanges below after a
-                            // confirmed delete. If the user cancels, the change is discarded along
-                            // with the context. If the user confirms, the main flag is cleared
-                            // even when a different picture was deleted.
+                            // The main flag is cleared only when the deleted picture is the main
+                            // one, and reaches the database only through the SaveChanges below
+                            // after a confirmed delete.
                             sec.AnaResim = false;
                             
                         }
