@@ -18,6 +18,7 @@ namespace ObdaRia
             try
             {
                 using (Erp_EntitiyEntities context1 = new Erp_EntitiyEntities())
+                using (var islem = context1.Database.BeginTransaction())
                 {
                     AktifPerakendeFis = 0;
                     Belgeler belge;
@@ -66,7 +67,7 @@ namespace ObdaRia
                     }
                     belge.Durumu = 0;
 
-                    belge.Ozelkod = "";
+                    belge.Ozelkod = comboBoxEditOdemekodu.SelectedIndex > 0 ? comboBoxEditOdemekodu.Text : "";
                     if (adreseteslim == true)
                     {
                         if (belge.Ozelkod == "")
@@ -284,6 +285,7 @@ namespace ObdaRia
                     }
                     gelenfisid = belge.BelgeId;
                     context1.SaveChanges();
+                    islem.Commit();
                     gelenfisid = belge.BelgeId;
                     return true;
                 }
@@ -407,7 +409,7 @@ namespace ObdaRia
         {
             if (aktifmalzeme != null)
             {
-                decimal st = 0;
+                decimal st = Erp.SatisFiyatGetir(aktifmalzeme.MalzemeId, dateTimePickerTarih.Value, -1, "", "", "", "", "", "", "", "");
                 if (st == 0)
                 {
                     Kutuphanem.messageboxlarım.hata_mesaj("Fiyat Bilgisi Girilmemiş Satış Yapılamaz!", "Fiyat Yok");
@@ -438,7 +440,7 @@ namespace ObdaRia
                 }
                 TabloSiparis.Rows[0][3] = sonfiyat;
                 TabloSiparis.Rows[0][4] = kdv;
-                TabloSiparis.Rows[0][5] = sonfiyat / miktar;
+                TabloSiparis.Rows[0][5] = miktar != 0 ? sonfiyat / miktar : 0;
                 TabloSiparis.Rows[0][6] = aktifmalzeme.Kdv;
                 TabloSiparis.Rows[0][7] = "";
                 TabloSiparis.Rows[0][10] = "TRY";

@@ -172,7 +172,7 @@ namespace ObdaRia
 
                 TabloSiparis.Rows[satirindex][(int)SiparisTablosu.Tutar] = tTutar;
                 TabloSiparis.Rows[satirindex][(int)SiparisTablosu.KdvTutar] = ktTutar;
-                TabloSiparis.Rows[satirindex][(int)SiparisTablosu.BirimFiyat] = tTutar / miktar;
+                TabloSiparis.Rows[satirindex][(int)SiparisTablosu.BirimFiyat] = miktar != 0 ? tTutar / miktar : 0;
                 TabloSiparis.Rows[satirindex][(int)SiparisTablosu.Kdv] = aktifmalzeme.Kdv;
                 TabloSiparis.Rows[satirindex][(int)SiparisTablosu.KDVMuafiyet] = "";
             };

@@ -159,7 +159,7 @@ namespace ObdaRia
                 kdv = kdvsizfiyat + bakiye;
                 TabloSiparis.Rows[satirindex][3] = kdv;
                 TabloSiparis.Rows[satirindex][4] = bakiye;
-                TabloSiparis.Rows[satirindex][5] = kdv / miktar;
+                TabloSiparis.Rows[satirindex][5] = miktar != 0 ? kdv / miktar : 0;
                 TabloSiparis.Rows[satirindex][6] = aktifmalzeme.Kdv;
                 TabloSiparis.Rows[satirindex][7] = "";
             }            
