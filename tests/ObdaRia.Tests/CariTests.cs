@@ -311,6 +311,7 @@ namespace ObdaRia.Tests
                 db.Sehirler.Add(new Sehirler { SehirAdi = "İzmir", UlkeKodu = "TR" });
                 db.Ulkeler.Add(new Ulkeler { IkiliKod = "TR", UlkeAdi = "Türkiye" });
                 db.CariBankaHesaplari.Add(new CariBankaHesaplari { CariId = a, BankaId = 1, BankaHesapNo = "9", BankaIban = "TR9", BankaSube = "S" });
+                db.CariHesapGaleriResimleri.Add(new CariHesapGaleriResimleri { CariId = a, SirketKodu = "1", GrupAdi = "", AnaResim = true });
                 db.SaveChanges();
             }
             FormCariler f = Cariler();
@@ -338,7 +339,12 @@ namespace ObdaRia.Tests
 
             Alan<OpenFileDialog>(k, "resimacfiledylgGaleri").FileName = dosya;
             Cagir(k, "resimacfiledylgGaleri_FileOk", new System.ComponentModel.CancelEventArgs());
-            Assert.Equal(1, ((System.Collections.IList)Alan<GridControl>(k, "gridControlresimler").DataSource).Count);
+            Assert.Equal(2, ((System.Collections.IList)Alan<GridControl>(k, "gridControlresimler").DataSource).Count);
+            // Ana olmayan resmi silmek ana resmi ana bırakır.
+            DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView galeri = Alan<DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView>(k, "winExplorerView1");
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                galeri.FocusedRowHandle = galeri.LocateByValue("ID", db.CariHesapGaleriResimleri.Single(r => r.CariId == a && r.AnaResim != true).ID);
+            Cevapla("1", () => Cagir(k, "simpleButtonResimSil_Click"));
 
             GridView banka = Alan<GridView>(k, "gridViewBankaHesaplari");
             banka.FocusedRowHandle = 0;
@@ -346,7 +352,7 @@ namespace ObdaRia.Tests
             using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
             {
                 Assert.False(db.CariBankaHesaplari.Any(b => b.CariId == a));
-                Assert.Equal(1, db.CariHesapGaleriResimleri.Count(r => r.CariId == a));
+                Assert.True(db.CariHesapGaleriResimleri.Single(r => r.CariId == a).AnaResim == true);
             }
         }
 
@@ -381,6 +387,11 @@ namespace ObdaRia.Tests
             Cevapla("1", () => Cagir(k, "simpleButtonKaydet_Click"));
             Sec(f, a);
             k = Kart(f, "düzenleToolStripMenuItem");
+            // Kamerasız makinede kamera penceresi iptal döner; resimler yerinde kalır.
+            Action<Form> kapat = form => { if (form.GetType().Name == "MessageBoxForm") form.Close(); };
+            Alan<DevExpress.XtraTab.XtraTabControl>(k, "xtraTabControl1").SelectedTabPage = Alan<DevExpress.XtraTab.XtraTabPage>(k, "xtraTabPage3");
+            Cevapla("1", () => Alan<SimpleButton>(k, "simpleButton1").PerformClick(), kapat);
+            Cevapla("1", () => Alan<SimpleButton>(k, "simpleButton5").PerformClick(), kapat);
             Assert.Equal(3, Alan<PictureBox>(k, "pictureBox1").Image.Width);
             Assert.Equal(3, Alan<PictureBox>(k, "pictureBox2").Image.Width);
             Assert.Equal(1, Alan<ImageListBoxControl>(k, "ımageListBoxControlBelgeler").Items.Count);

@@ -214,6 +214,13 @@ namespace ObdaRia.Tests
             Okut(f, "111");
             Assert.Equal(1.5, (double)Satirlar(f).Rows[0]["Miktar"], 6);
             Assert.Equal("1", Alan<TextBox>(f, "textBoxMiktar").Text);
+            // Sıfır miktarlı satır hesaplanır; onunla kayıt hata verir ve yarım belge bırakmaz.
+            Alan<TextBox>(f, "textBoxMiktar").Text = "0";
+            Okut(f, "222");
+            Assert.Equal(0.0, (double)Satirlar(f).Rows[0]["Tutar"], 6);
+            Assert.Contains("DivideByZeroException", Mesaj(() => Tikla(f, "simpleButtonNakit")));
+            using (Erp_EntitiyEntities db = new Erp_EntitiyEntities())
+                Assert.Empty(db.Belgeler);
         }
 
         [Fact]
